@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTreeList;
+using System.IO.Ports;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using System.ServiceModel;
+using System.Data.SqlClient;
+using PCPOSOKC;
+using DevExpress.XtraBars.Ribbon;
+using FirebirdSql.Data.FirebirdClient;
+using DevExpress.XtraSpreadsheet.Menu;
+using DevExpress.LookAndFeel;
+using FastReport.Barcode;
+using System.Xml.Serialization;
+using System.Net.Mail;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace NordeNo
+{
+    public partial class Form1 : RibbonForm
+    {
+        /// <summary>
+        /// One sale object shared by the whole process, so every screen that reads psatis sees and
+        /// changes the same sale.
+        /// </summary>
+        public static PerakendeSatis psatis = new PerakendeSatis();
+        /// <summary>
+        /// Built from the executable's folder, so the file location does not depend on the working
+        /// directory.
+        /// </summary>
+        public static string FilePath = Application.StartupPath + "//data//sonsatis.xml";
+        public static bool yazarkasakapali = false;
+        public static string calleridmus = "";
+        public static string unvan = "";
+
+    }
+}

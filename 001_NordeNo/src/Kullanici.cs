@@ -1,0 +1,43 @@
+using FirebirdSql.Data.FirebirdClient;
+
+namespace NordeNo
+{
+    using Kasiyer = NordeNo.Sistem;
+    public class Kullanici
+    {
+        public string kulllaniciid, sifre, kullaniciadi, kullaniciadisoyadi;
+        public bool login = false;
+        public string sv = "H";
+
+        public bool giris()
+        {
+            
+            if (kullaniciadi != "" && sifre != "")
+            {
+                login = false;
+                FbCommand mkomut = new FbCommand("Select * From KULLANICILAR where K_AD=@kad" +
+                    " and K_SIFRE=@ksifre", frmAnasayfa.sistem.sql.baglanti);
+                mkomut.Parameters.AddWithValue("@kad", kullaniciadi ?? "");
+                mkomut.Parameters.AddWithValue("@ksifre", sifre ?? "");
+                FbDataReader mresult = mkomut.ExecuteReader();
+                while (mresult.Read())
+                {
+                    kulllaniciid = mresult["KULLANICI_ID"].ToString();
+                    kullaniciadisoyadi = mresult["AD_SOYAD"].ToString();
+                    sv = mresult["SV"].ToString();
+                    login = true;
+                    return login;
+                }
+                mresult.Close();
+            }
+            Kasiyer.hata = "Kullanıcı Adı veya Şifre Hatalı!...";
+            return login;
+
+
+        }
+
+     
+
+
+    }
+}
