@@ -8,7 +8,6 @@ using PCPOSOKC;
 
 using FirebirdSql.Data.FirebirdClient;
 using FastReport;
-using FastReport.Export.OoXML;
 
 namespace NordeNo
 {

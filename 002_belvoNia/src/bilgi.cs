@@ -37,7 +37,7 @@ namespace belvoNia
                 cmd2.Parameters.AddWithValue("@id", dr["CARI_ID"]);
                 if (yillik == false)
                     cmd2.Parameters.AddWithValue("@d", d);
-                int sayi = (int)cmd2.ExecuteScalar();
+                int sayi = Convert.ToInt32(cmd2.ExecuteScalar());
                 // The strict '>' keeps the first account read when two share the top count;
                 // starting from -1 lets an account with zero rows still be picked.
                 if (sayi > max)

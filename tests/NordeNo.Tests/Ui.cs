@@ -1,0 +1,68 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
+using NordeNo;
+
+namespace NordeNo.Tests
+{
+    /// <summary>Drives the program's forms as a person would: fills its controls, clicks its buttons, answers its dialogs.</summary>
+    static class Ui
+    {
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        public static void Click(object form, string button) { Get<Button>(form, button).PerformClick(); }
+
+        /// <summary>Runs act on the first shown form of type T, from inside the modal loop that shows it.</summary>
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T && f.Visible)
+                    {
+                        timer.Dispose();
+                        act((T)f);
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Starts the program's main page and logs in through its log-in dialog.</summary>
+        public static frmAnasayfa Start(string user = "kasiyer", string password = "1234")
+        {
+            WhenShown<frmSatisElemani>(f =>
+            {
+                Get<TextBox>(f, "txtKullaniciAdi").Text = user;
+                Get<TextBox>(f, "txtSifre").Text = password;
+                Click(f, "btnGiris");
+                if (f.DialogResult != DialogResult.OK) f.Close();
+            });
+            var main = new frmAnasayfa();
+            main.Show();
+            return main;
+        }
+
+        public static FbConnection Db()
+        {
+            var c = new FbConnection(new sql().ConnectionString);
+            c.Open();
+            return c;
+        }
+
+        public static void Exec(string sql, params object[] values)
+        {
+            using (var c = Db())
+            using (var cmd = new FbCommand(sql, c))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+    }
+}
