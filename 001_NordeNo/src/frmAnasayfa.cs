@@ -37,10 +37,16 @@ namespace NordeNo
             new belvoNia.bilgi().Show();
         }
 
+        private void btnAyarlar_Click(object sender, EventArgs e)
+        {
+            new frmAyarlar().Show();
+        }
+
         private void InitializeComponent()
         {
             this.lblKullanici = new DevExpress.XtraEditors.LabelControl();
             this.btnBilgiPaneli = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAyarlar = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             // lblKullanici
             this.lblKullanici.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold);
@@ -54,10 +60,18 @@ namespace NordeNo
             this.btnBilgiPaneli.Size = new System.Drawing.Size(200, 80);
             this.btnBilgiPaneli.Text = "Bilgi Paneli";
             this.btnBilgiPaneli.Click += new System.EventHandler(this.btnBilgiPaneli_Click);
+            // btnAyarlar
+            this.btnAyarlar.Font = new System.Drawing.Font("Trebuchet MS", 14F, System.Drawing.FontStyle.Bold);
+            this.btnAyarlar.Location = new System.Drawing.Point(436, 60);
+            this.btnAyarlar.Name = "btnAyarlar";
+            this.btnAyarlar.Size = new System.Drawing.Size(200, 80);
+            this.btnAyarlar.Text = "Ayarlar";
+            this.btnAyarlar.Click += new System.EventHandler(this.btnAyarlar_Click);
             // frmAnasayfa
             this.ClientSize = new System.Drawing.Size(660, 160);
             this.Controls.Add(this.lblKullanici);
             this.Controls.Add(this.btnBilgiPaneli);
+            this.Controls.Add(this.btnAyarlar);
             this.Name = "frmAnasayfa";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ana Sayfa";
@@ -67,5 +81,6 @@ namespace NordeNo
 
         private DevExpress.XtraEditors.LabelControl lblKullanici;
         private DevExpress.XtraEditors.SimpleButton btnBilgiPaneli;
+        private DevExpress.XtraEditors.SimpleButton btnAyarlar;
     }
 }

@@ -555,7 +555,7 @@ namespace NordeNo
             treeNode24.Text = "Stok Resim Ekleme";
             treeNode25.Name = "Node0";
             treeNode25.Text = "Stok Kartları";
-            treeNode26.Name = "Node0400";
+            treeNode26.Name = "Node0600";
             treeNode26.Text = "Sms Ayarları";
             this.treeAyarlar.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             treeNode17,

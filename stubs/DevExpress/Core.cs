@@ -87,7 +87,11 @@ namespace DevExpress.XtraEditors
     }
 
     public partial class XtraForm : Form { }
-    public partial class PanelControl : Panel { }
+    public partial class PanelControl : Panel, System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     public partial class SimpleButton : Button
     {
@@ -154,8 +158,10 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public partial class RepositoryItem
+    public partial class RepositoryItem : System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DevExpress.Utils.AppearanceObject Appearance { get; protected set; } = new DevExpress.Utils.AppearanceObject();
     }
 
@@ -186,8 +192,10 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraTab
 {
-    public partial class XtraTabControl : TabControl
+    public partial class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public XtraTabPage SelectedTabPage { get { return (XtraTabPage)SelectedTab; } set { SelectedTab = value; } }
         public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
     }

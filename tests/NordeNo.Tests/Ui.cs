@@ -11,19 +11,27 @@ namespace NordeNo.Tests
     {
         public static T Get<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            for (var t = form.GetType(); ; t = t.BaseType)
+            {
+                var field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(form);
+            }
         }
 
-        public static void Click(object form, string button) { Get<Button>(form, button).PerformClick(); }
+        /// <summary>Clicks a button, also one on a tab page that is not in front.</summary>
+        public static void Click(object form, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Button>(form, button), new object[] { EventArgs.Empty });
+        }
 
-        /// <summary>Runs act on the first shown form of type T, from inside the modal loop that shows it.</summary>
-        public static void WhenShown<T>(Action<T> act) where T : Form
+        /// <summary>Runs act on the first shown form of type T (that which accepts), from inside the modal loop that shows it.</summary>
+        public static void WhenShown<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f is T && f.Visible)
+                    if (f is T && f.Visible && (which == null || which((T)f)))
                     {
                         timer.Dispose();
                         act((T)f);
