@@ -19,7 +19,11 @@ namespace NordeNo.Tests
 
         public AyarlarTests()
         {
-            posXAyarlar.Default.Reset();
+            // A new installation: nothing stored yet, so every setting starts from its default.
+            string runner = Path.GetFileName(System.Reflection.Assembly.GetEntryAssembly().Location);
+            foreach (var f in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories))
+                if (f.Contains(runner)) File.Delete(f);
+            posXAyarlar.Default.Reload();
             XtraMessageBox.Answer = (text, caption) => { shown.Add(text); return DialogResult.OK; };
             main = Ui.Start();
             Ui.Click(main, "btnAyarlar");
@@ -77,6 +81,7 @@ namespace NordeNo.Tests
             Assert.True(posXAyarlar.Default.PSOtomatikFis);
             Assert.True(posXAyarlar.Default.CallerID);
             Assert.Equal("COM3", posXAyarlar.Default.CallerIDPort);
+            Assert.Equal("FIRMA", posXAyarlar.Default.veritabaniAdi);
             Assert.Equal(new[] { "Perakende satış ayarlarınız başarıyla kaydedildi.", "Caller ID Ayarları Düzenlenmiştir." }, shown);
         }
 
