@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors;
 using FirebirdSql.Data.FirebirdClient;
 using PCPOSOKC;
-using DevExpress.XtraPrinting;
 using FastReport;
 using DevExpress.XtraTab;
 using System.Data.Common;
@@ -412,11 +410,6 @@ namespace NordeNo
                 
             }
          }
-        public static PerakendeSatis psatis;
-        
-        public static bool yazarkasakapali;
-        public static string calleridmus;
-        public static string unvan;
         private void Form1_Load(object sender, EventArgs e)
         {
             // yazarkasakapali turns the cash register off for this window only and is then

@@ -12,12 +12,6 @@ namespace NordeNo {
     using DevExpress.Utils;
 
     public partial class Form1 : DevExpress.XtraBars.Ribbon.RibbonForm {
-        /// <summary>
-        /// psatis is static, so every open Form1, including the ones opened by btnSatisBeklet,
-        /// works on the same sale object.
-        /// </summary>
-        public static PerakendeSatis psatis;
-        public static bool yazarkasakapali;
 
         public void kategori_boyut_ayarlama() {
             int sayac = 0;
@@ -153,7 +147,7 @@ namespace NordeNo {
             if (!psatis.veresiye) {
                 if (psatis.geneltoplam != psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + nakit) {
                     // kredi kartı satışı halledelim
-                    frmOdeme.PERAKENDE_SATIS = psatis;
+                    NordeNo.frmOdeme.PERAKENDE_SATIS = psatis;
                     frmOdeme frmOdeme = new frmOdeme();
                     frmOdeme.ShowDialog();
                     // Summed again after the dialog closes, because the dialog was handed psatis
@@ -197,7 +191,7 @@ namespace NordeNo {
             // The purchase summary SMS is sent only when a dealer code is set and the customer is
             // not the default retail customer.
             if (posXAyarlar.Default.smsBayiKodu != "" && posXAyarlar.Default.perakendemusterisi != psatis.cari_id.ToString()) {
-                webBrowser1.Navigate("http://203.0.113.10:88/Ticari/sayfalar/possms.php?islem=ozet&mesaj=" + txtGtoplam.Text + " Tutarinda Alisveris Yapilmistir Detaylar:http://detay.example/fis Bayi Kodunuz:" + posXAyarlar.Default.smsBayiKodu + " " + posXAyarlar.Default.Hitap + "&BAYI_KODU=" + posXAyarlar.Default.smsBayiKodu + "&CARI_ID=" + mus.CARIID);
+                webBrowser1.Navigate(posXAyarlar.Default.smsAdresi + "?islem=ozet&mesaj=" + txtGtoplam.Text + " Tutarinda Alisveris Yapilmistir Detaylar:http://detay.example/fis Bayi Kodunuz:" + posXAyarlar.Default.smsBayiKodu + " " + posXAyarlar.Default.Hitap + "&BAYI_KODU=" + posXAyarlar.Default.smsBayiKodu + "&CARI_ID=" + mus.CARIID);
             }
             // The sale is saved before a fresh one is created for the same customer.
             psatis.perakendeSatisKaydet();
@@ -418,7 +412,7 @@ namespace NordeNo {
             lstUrunler.DataSource = bindingSource1;
             if (yazarkasaKullanilsin) Sistem.yazarkasa.yazarkasaUrunYazdir(bindingSource1, psatis.iskontoorani);
             if (psatis.geneltoplam != psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme) {
-                frmOdeme.PERAKENDE_SATIS = psatis;
+                NordeNo.frmOdeme.PERAKENDE_SATIS = psatis;
                 frmOdeme frmOdeme = new frmOdeme();
                 frmOdeme.ShowDialog();
 
@@ -470,7 +464,7 @@ namespace NordeNo {
 
         private void btnSmsGonder_Click(object sender, EventArgs e) {
             // The SMS is sent regardless of the dealer code, and then the sale is finished.
-            webBrowser1.Navigate("http://203.0.113.10:88/Ticari/sayfalar/possms.php?islem=ozet&mesaj=" + txtGtoplam.Text + " Tutarinda Alisveris Yapilmistir Detaylar:http://detay.example/fis Bayi Kodunuz:" + posXAyarlar.Default.smsBayiKodu + " " + posXAyarlar.Default.Hitap + "&BAYI_KODU=" + posXAyarlar.Default.smsBayiKodu + "&CARI_ID=" + mus.CARIID);
+            webBrowser1.Navigate(posXAyarlar.Default.smsAdresi + "?islem=ozet&mesaj=" + txtGtoplam.Text + " Tutarinda Alisveris Yapilmistir Detaylar:http://detay.example/fis Bayi Kodunuz:" + posXAyarlar.Default.smsBayiKodu + " " + posXAyarlar.Default.Hitap + "&BAYI_KODU=" + posXAyarlar.Default.smsBayiKodu + "&CARI_ID=" + mus.CARIID);
             btnSatisBitir.PerformClick();
 
         }

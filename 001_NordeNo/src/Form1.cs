@@ -17,7 +17,6 @@ namespace NordeNo
     using DevExpress.XtraSplashScreen;
     using DevExpress.XtraSpreadsheet.Design;
     using DevExpress.XtraTab;
-    using DevExpress.XtraTab.Buttons;
     using FirebirdSql.Data.FirebirdClient;
     using System;
     using System.Collections.Generic;
@@ -30,7 +29,6 @@ namespace NordeNo
     using System.Windows.Forms;
     using System.Xml;
     using System.Xml.Serialization;
-    using VirtualKeyboard;
 
     public partial class Form1 : RibbonForm
     {
@@ -167,12 +165,6 @@ namespace NordeNo
         private System.Windows.Forms.WebBrowser webBrowser1;
         private DevExpress.XtraEditors.SimpleButton btnVeresiye;
 
-        /// <summary>
-        /// Static, so every open Form1 shares one current sale; hesapla rebuilds its items and
-        /// totals from bindingSource1 each time.
-        /// </summary>
-        public static PerakendeSatis psatis;
-        public static string FilePath;
         private XmlSerializer x = new XmlSerializer(typeof(List<PerakendeSatisDetay>));
         private int sira = 0;
         private int toplam_cekilen = 0;

@@ -4,12 +4,10 @@ using System.ComponentModel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraSpreadsheet;
 
 

@@ -8,7 +8,6 @@ using DevExpress.XtraSpreadsheet;
 using FirebirdSql.Data.FirebirdClient;
 using System.Data.SqlClient;
 using System.Resources;
-using DevExpress.XtraBars.Alerter;
 using PCPOSOKC;
 using System.Drawing.Printing;
 using DevExpress.XtraGrid.Views.Grid;

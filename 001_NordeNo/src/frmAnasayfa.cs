@@ -32,6 +32,11 @@ namespace NordeNo
             lblKullanici.Text = "Kullanıcı: " + sistem.kullanici.kullaniciadisoyadi;
         }
 
+        private void btnPerakendeSatis_Click(object sender, EventArgs e)
+        {
+            new Form1().Show();
+        }
+
         private void btnBilgiPaneli_Click(object sender, EventArgs e)
         {
             new belvoNia.bilgi().Show();
@@ -41,6 +46,7 @@ namespace NordeNo
         {
             this.lblKullanici = new DevExpress.XtraEditors.LabelControl();
             this.btnBilgiPaneli = new DevExpress.XtraEditors.SimpleButton();
+            this.btnPerakendeSatis = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             // lblKullanici
             this.lblKullanici.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold);
@@ -54,10 +60,18 @@ namespace NordeNo
             this.btnBilgiPaneli.Size = new System.Drawing.Size(200, 80);
             this.btnBilgiPaneli.Text = "Bilgi Paneli";
             this.btnBilgiPaneli.Click += new System.EventHandler(this.btnBilgiPaneli_Click);
+            // btnPerakendeSatis
+            this.btnPerakendeSatis.Font = new System.Drawing.Font("Trebuchet MS", 14F, System.Drawing.FontStyle.Bold);
+            this.btnPerakendeSatis.Location = new System.Drawing.Point(224, 60);
+            this.btnPerakendeSatis.Name = "btnPerakendeSatis";
+            this.btnPerakendeSatis.Size = new System.Drawing.Size(200, 80);
+            this.btnPerakendeSatis.Text = "Perakende Satış";
+            this.btnPerakendeSatis.Click += new System.EventHandler(this.btnPerakendeSatis_Click);
             // frmAnasayfa
             this.ClientSize = new System.Drawing.Size(660, 160);
             this.Controls.Add(this.lblKullanici);
             this.Controls.Add(this.btnBilgiPaneli);
+            this.Controls.Add(this.btnPerakendeSatis);
             this.Name = "frmAnasayfa";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ana Sayfa";
@@ -67,5 +81,6 @@ namespace NordeNo
 
         private DevExpress.XtraEditors.LabelControl lblKullanici;
         private DevExpress.XtraEditors.SimpleButton btnBilgiPaneli;
+        private DevExpress.XtraEditors.SimpleButton btnPerakendeSatis;
     }
 }

@@ -5,9 +5,7 @@ using System.Data.OleDb;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 

@@ -213,5 +213,13 @@ namespace NordeNo
             get { return ((string)(this["Hitap"])); }
             set { this["Hitap"] = value; }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:88/Ticari/sayfalar/possms.php")]
+        public string smsAdresi
+        {
+            get { return ((string)(this["smsAdresi"])); }
+            set { this["smsAdresi"] = value; }
+        }
     }
 }

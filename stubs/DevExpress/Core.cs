@@ -17,7 +17,7 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
     }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
     }
@@ -128,7 +128,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Combo, Ellipsis, Glyph }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum BorderStyles { Default, NoBorder, Simple }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat }
 
     public partial class EditorButton
     {
