@@ -482,7 +482,7 @@ namespace NordeNo
             while (fdrx.Read())
             {
                 UrunButton pb = new UrunButton();
-                pb.AllowHtmlDraw = DefaultBoolean.False;
+                pb.AllowHtmlDraw = DefaultBoolean.True;
                 pb.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
                 pb.AutoWidthInLayoutControl = true;
                 pb.Name = ccc.ToString();

@@ -9,14 +9,40 @@ namespace DevExpress.XtraEditors
 {
     public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
-    /// <summary>Two panels side by side; SplitterPosition is the width of the first.</summary>
-    public partial class SplitContainerControl : SplitContainer, ISupportInitialize
+    public partial class SplitGroupPanel : Panel { }
+
+    /// <summary>Two panels side by side; SplitterPosition is the width of the first (0 hides it). The panels
+    /// follow every change of size at once, so children anchored in them keep their place.</summary>
+    public partial class SplitContainerControl : Panel, ISupportInitialize
     {
-        public int SplitterPosition
+        int splitterPosition = 200;
+
+        public SplitContainerControl()
         {
-            get { return Panel1Collapsed ? 0 : SplitterDistance; }
-            set { Panel1Collapsed = value <= 0; if (value > 0) SplitterDistance = value; }
+            Controls.Add(Panel1);
+            Controls.Add(Panel2);
+            Yerlesim();
         }
+
+        public SplitGroupPanel Panel1 { get; } = new SplitGroupPanel();
+        public SplitGroupPanel Panel2 { get; } = new SplitGroupPanel();
+        public int SplitterPosition { get { return splitterPosition; } set { splitterPosition = value; Yerlesim(); } }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            Yerlesim();
+        }
+
+        void Yerlesim()
+        {
+            int genislik = Math.Max(0, Math.Min(splitterPosition, ClientSize.Width));
+            Panel1.Visible = genislik > 0;
+            Panel1.SetBounds(0, 0, genislik, ClientSize.Height);
+            int x = genislik > 0 ? genislik + 4 : 0;
+            Panel2.SetBounds(x, 0, Math.Max(0, ClientSize.Width - x), ClientSize.Height);
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -26,7 +52,7 @@ namespace DevExpress.XtraEditors
         public new Repository.RepositoryItemButtonEdit Properties { get; } = new Repository.RepositoryItemButtonEdit();
     }
 
-    /// <summary>With AllowHtmlDraw on, a &lt;br&gt; in the text shows as a line break; Text keeps the tags.</summary>
+    /// <summary>With AllowHtmlDraw on, a &lt;br&gt; in the text becomes a line break.</summary>
     public partial class SimpleButton
     {
         string metin = "";
@@ -36,7 +62,7 @@ namespace DevExpress.XtraEditors
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public override string Text
         {
-            get { return metin; }
+            get { return base.Text; }
             set { metin = value ?? ""; base.Text = html == DevExpress.Utils.DefaultBoolean.True ? metin.Replace("<br>", "\n") : metin; }
         }
     }
