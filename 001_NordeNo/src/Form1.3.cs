@@ -141,9 +141,8 @@ namespace NordeNo {
                 nakit += odm.odenenTutar;
             }
             // A sale to the configured perakende customer is marked veresiye and skips the payment
-            // check. The ids are compared as strings.
+            // check, as does a sale that btnVeresiye marked. The ids are compared as strings.
             if (psatis.cari_id.ToString() == posXAyarlar.Default.perakendemusterisi) psatis.veresiye = true;
-            else psatis.veresiye = false;
             if (!psatis.veresiye) {
                 if (psatis.geneltoplam != psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + nakit) {
                     // kredi kartı satışı halledelim

@@ -315,6 +315,9 @@ namespace NordeNo
 
                 }
 
+                // Payment rows start at the id the return row points to, as in the sale.
+                cari_hesap_islem_id++;
+
                 if (toplam_alinan_kk_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("

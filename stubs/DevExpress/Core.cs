@@ -37,7 +37,7 @@ namespace DevExpress.Utils
             get { return font ?? owner?.Font ?? Control.DefaultFont; }
             set { font = value; if (owner != null) owner.Font = value; }
         }
-        public Color BackColor { get { return backColor; } set { backColor = value; if (owner != null) owner.BackColor = value; } }
+        public Color BackColor { get { return backColor; } set { backColor = value; if (owner != null && !(value.A < 255 && owner is TextBoxBase)) owner.BackColor = value; } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; if (owner != null) owner.ForeColor = value; } }
     }
 }

@@ -67,6 +67,16 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    public partial class XtraForm
+    {
+        /// <summary>A disabled form closes too (under Mono a disabled modal form would stay open).</summary>
+        public new void Close()
+        {
+            Enabled = true;
+            base.Close();
+        }
+    }
+
     public partial class PanelControl : ISupportInitialize
     {
         public void BeginInit() { }

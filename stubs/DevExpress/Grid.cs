@@ -221,7 +221,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             tablo.CellValueChanged -= TabloDegisti;
             tablo.ColumnWidthChanged -= GenislikDegisti;
             tablo.Columns.Clear();
-            tablo.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DefaultBoolean.True && OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             foreach (GridColumn c in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
                 var sutun = new DataGridViewTextBoxColumn
@@ -257,7 +256,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var doc = new XmlDocument();
             XmlElement kok = doc.CreateElement("GridLayout");
             doc.AppendChild(kok);
-            kok.SetAttribute("RowHeight", rowHeight.ToString(CultureInfo.InvariantCulture));
             foreach (GridColumn c in Columns)
             {
                 XmlElement e = doc.CreateElement("Column");
