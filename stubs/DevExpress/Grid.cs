@@ -41,6 +41,7 @@ namespace DevExpress.XtraGrid
             Tablo.AllowUserToAddRows = false;
             Tablo.RowHeadersVisible = false;
             Tablo.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            Tablo.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             Tablo.Click += (s, e) => OnClick(e);
             Tablo.DoubleClick += (s, e) => OnDoubleClick(e);
             Controls.Add(Tablo);
@@ -228,7 +229,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     Name = c.Name ?? c.FieldName,
                     DataPropertyName = c.FieldName,
                     HeaderText = c.Caption,
-                    Width = Math.Max(c.Width, 5),
+                    FillWeight = Math.Max(c.Width, 5),
                     ReadOnly = !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly,
                     Tag = c,
                 };
@@ -248,7 +249,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
         }
 
-        void GenislikDegisti(object sender, DataGridViewColumnEventArgs e) { ((GridColumn)e.Column.Tag).Width = e.Column.Width; }
+        /// <summary>The columns share the grid's width in proportion to their Width, as with ColumnAutoWidth.</summary>
+        void GenislikDegisti(object sender, DataGridViewColumnEventArgs e) { ((GridColumn)e.Column.Tag).Width = (int)Math.Round(e.Column.FillWeight); }
 
         /// <summary>Writes each column's name, visibility, position, width and font size.</summary>
         public override void SaveLayoutToXml(string xmlFile)
