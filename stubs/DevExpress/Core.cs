@@ -17,7 +17,7 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
     }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
     }
@@ -37,7 +37,7 @@ namespace DevExpress.Utils
             get { return font ?? owner?.Font ?? Control.DefaultFont; }
             set { font = value; if (owner != null) owner.Font = value; }
         }
-        public Color BackColor { get { return backColor; } set { backColor = value; if (owner != null) owner.BackColor = value; } }
+        public Color BackColor { get { return backColor; } set { backColor = value; if (owner != null && !(value.A < 255 && owner is TextBoxBase)) owner.BackColor = value; } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; if (owner != null) owner.ForeColor = value; } }
     }
 }
@@ -132,7 +132,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Combo, Ellipsis, Glyph }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum BorderStyles { Default, NoBorder, Simple }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat }
 
     public partial class EditorButton
     {
