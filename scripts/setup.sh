@@ -10,8 +10,11 @@ if [ -n "$need" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
 mkdir -p /run/firebird3.0 && chown firebird:firebird /run/firebird3.0
-pgrep -x firebird >/dev/null || su -s /bin/sh firebird -c "/usr/sbin/fbguard -daemon -forever"
-for i in $(seq 30); do (echo > /dev/tcp/127.0.0.1/3050) 2>/dev/null && break; sleep 1; done
+# A server is up when its port answers (a killed one can linger as a zombie process).
+up() { (echo > /dev/tcp/127.0.0.1/3050) 2>/dev/null; }
+up || su -s /bin/sh firebird -c "/usr/sbin/fbguard -daemon -forever"
+for i in $(seq 60); do up && break; sleep 1; done
+up || { echo "Firebird did not start:" >&2; tail -5 /var/log/firebird/firebird3.0.log >&2; exit 1; }
 
 # sql.cs builds the database path as a Windows folder: an alias maps it to the file here.
 db=/var/lib/firebird/3.0/data/firma.fdb
