@@ -86,7 +86,16 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class XtraForm : Form { }
+    public partial class XtraForm : Form
+    {
+        /// <summary>Releases the forms it owns (message boxes shown over it) while it is still alive:
+        /// else Mono's finalizer of such a box sets its Owner to null and lays this freed form out again.</summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (Form owned in OwnedForms) owned.Owner = null;
+            base.OnFormClosed(e);
+        }
+    }
     public partial class PanelControl : Panel, System.ComponentModel.ISupportInitialize
     {
         public void BeginInit() { }

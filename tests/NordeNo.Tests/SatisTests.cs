@@ -270,6 +270,40 @@ namespace NordeNo.Tests
             Assert.Equal(new[] { 0d, 6, 4 }, cari.Select(c => (double)c[1]));
         }
 
+        /// <summary>Not beside the log-in test: the log-in dialog's boxes use the default font, which is never
+        /// freed; the payment dialog's amount box has its own, so laying it out after it was freed ends the run.</summary>
+        [Fact]
+        public void Payment_ARealErrorBoxOverTheClosedDialogDoesNotEndTheProgram()
+        {
+            SellWithARealErrorBox();
+            var gc = new Thread(() => { for (int i = 0; i < 3; i++) { GC.Collect(); GC.WaitForPendingFinalizers(); } });
+            gc.Start();
+            gc.Join();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        void SellWithARealErrorBox()
+        {
+            var f = Ac();
+            Barkod(f, "+T931");
+            Barkod(f, "ayran");
+            Form kutu = null;
+            Ui.WhenShown<frmOdeme>(d =>
+            {
+                var cevap = XtraMessageBox.Answer;
+                XtraMessageBox.Answer = null;                   // the real box, owned by the payment dialog
+                Ui.WhenShown<Form>(b => { kutu = b; b.Close(); }, b => b.GetType().Name == "MessageBoxForm");
+                var odeme = Ui.Get<TextEdit>(d, "txtOdeme");
+                odeme.Text = "11";
+                Ui.Click(d, "btnKrediKarti");
+                XtraMessageBox.Answer = cevap;
+                odeme.Text = "10";
+                Ui.Click(d, "btnNakit");
+            });
+            Ui.Click(f, "btnSatisBitir");
+            Assert.Null(kutu.Owner);                            // released while the dialog was alive
+        }
+
         [Fact]
         public void Job10_PartialPaymentCreditSaleAndCashCloseFromTheRibbon()
         {
