@@ -517,7 +517,7 @@ namespace NordeNo
                 {
                     // The picture is IMG\<STOK_ID>.png under the startup folder. A missing file
                     // leaves the button without an image, and load errors are ignored.
-                    string dosyayolu = System.Windows.Forms.Application.StartupPath + "\\IMG\\" + fdrx["STOK_ID"].ToString() + ".png";
+                    string dosyayolu = System.Windows.Forms.Application.StartupPath + "//IMG//" + fdrx["STOK_ID"].ToString() + ".png";
                     if (File.Exists(dosyayolu))
                     {
                         pb.Image = Bitmap.FromFile(dosyayolu);

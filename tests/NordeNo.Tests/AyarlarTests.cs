@@ -158,6 +158,19 @@ namespace NordeNo.Tests
             CloseMessageBox();
             Ui.Click(ayarlar, "btnKaydet");
             Assert.Equal(File.ReadAllBytes(png), File.ReadAllBytes(hedef));
+
+            Ui.WhenShown<frmMusteriSeci>(f =>
+            {
+                var grid = Ui.Get<DataGridView>(f, "lstMusteriler");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((musteri)r.DataBoundItem).CARIID == "1").Cells[0];
+                Ui.Click(f, "btnSec");
+            });
+            Ui.Click(main, "btnPerakendeSatis");
+            var satis = Application.OpenForms.OfType<Form1>().Last();
+            var ekmek = Ui.Get<DevExpress.XtraTab.XtraTabControl>(satis, "xtraTabControl1").TabPages.Cast<TabPage>()
+                .SelectMany(p => p.Controls.OfType<SimpleButton>()).First(b => b.Name == "3");
+            satis.Close();
+            Assert.NotNull(ekmek.Image);                        // the picture the settings window saved
         }
 
         [Fact]
