@@ -34,6 +34,13 @@ namespace DevExpress.XtraEditors
             Yerlesim();
         }
 
+        /// <summary>Also after a layout: scaling the form scales the panels again after they were placed.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            Yerlesim();
+        }
+
         void Yerlesim()
         {
             int genislik = Math.Max(0, Math.Min(splitterPosition, ClientSize.Width));
