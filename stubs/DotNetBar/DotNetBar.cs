@@ -1,5 +1,6 @@
 // Stand-in for DevComponents DotNetBar (not served here): the controls the dashboard (belvoNia.bilgi)
-// lays out, as plain WinForms controls. Tiles show their title and text; MicroChart draws its DataPoints.
+// lays out, as plain WinForms controls. Tiles show their title and text under their group's title;
+// MicroChart draws its DataPoints.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -140,14 +141,17 @@ namespace DevComponents.DotNetBar.Metro
         {
             base.OnHandleCreated(e);
             if (Controls.Count > 0) return;
-            foreach (BaseItem group in Items)
-                foreach (MetroTileItem tile in ((ItemContainer)group).SubItems)
+            foreach (ItemContainer group in Items)
+            {
+                Controls.Add(new Label { Text = group.TitleText, Size = new Size(Width, 48), TextAlign = ContentAlignment.BottomLeft });
+                foreach (MetroTileItem tile in group.SubItems)
                 {
                     var label = new Label { Size = tile.TileSize, Font = tile.TitleTextFont ?? Font, BorderStyle = BorderStyle.FixedSingle };
                     tile.Changed = () => label.Text = tile.TitleText + "\n" + Markup.Plain(tile.Text);
                     tile.Changed();
                     Controls.Add(label);
                 }
+            }
         }
     }
 }
