@@ -607,7 +607,9 @@ namespace belvoNia
                 baglanti.Close();
 
             // Closing this form ends the whole application.
-            Application.Exit();
+            // Mono's Application.Exit closes this form again; that close must not call it once more.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         
