@@ -163,6 +163,7 @@ namespace belvoNia
                     }
 
                 }
+                dr2.Close();
                 // With a start of -1, an account at 0 or -1 can still win when no account owes
                 // more, so the tile is set whenever any account row exists.
                 if (hesapsayisi > max_sut_sayisi)
@@ -219,6 +220,7 @@ namespace belvoNia
 
                     }
                 }
+                dr2.Close();
                 if (hesapsayisi > max_sut_sayisi)
                 {
                     max_sut_sayisi = hesapsayisi;
@@ -376,9 +378,8 @@ namespace belvoNia
             btnstokcikistutar.Text = "<h4>" + toplam_tutar.ToString() + " TL</h4>";
             if (yillik == true)
             {
-                // The chart year is taken from the clock, not from the picker, so a picked date in
-                // a past year still walks the current year.
-                int y = DateTime.Now.Year;
+                // The chart walks the year of the picked date, up to that date.
+                int y = dateTimePicker1.Value.Year;
                 for (int i = 0; i < 12; i++)
                 {
                     int a = i;
@@ -560,12 +561,13 @@ namespace belvoNia
                 // query in ayarla uses it.
                 baglanti = new FbConnection(ConnectionString);
                 baglanti.Open();
-                // Any failure while reading the file, connecting or loading is swallowed, and the
+                // Any failure while reading the file, connecting or loading is shown, and the
                 // form then shows its designer texts.
                 ayarla(false);
             }
             catch(Exception exp)
             {
+                MessageBox.Show(exp.Message);
             }
         }
 
