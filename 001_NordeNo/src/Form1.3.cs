@@ -294,6 +294,7 @@ namespace NordeNo {
             PerakendeSatis.Rows.Add(DateTime.Now, txtAraToplam.Text, txtkdvtutar.Text, txtGtoplam.Text, txtIskontoOrani.Text, txtIskonto.Text, (NordeNo.PerakendeSatis.son_id % posXAyarlar.Default.PSBilgiFisiFisNoLimit).ToString());
             report.RegisterData(PerakendeSatis, "perakendeSatis");
             report.Print();
+            report.Dispose();
         }
 
         private void btnRapor_Click(object sender, EventArgs e) {

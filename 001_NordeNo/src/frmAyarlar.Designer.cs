@@ -314,7 +314,7 @@ namespace NordeNo
 
             }
             rapor.Design();
-
+            rapor.Dispose();
         }
 
         private void btnCallerID_Click(object sender, EventArgs e)

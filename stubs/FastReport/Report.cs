@@ -1,12 +1,12 @@
 // Stand-in for FastReport (not served here): a plain report engine, designer and printer.
 // Load reads the .frx file, RegisterData keeps the data sources by name; Print and Design count
-// their calls, as no printer or designer runs here.
+// their calls, as no printer or designer runs here. A report is a component, disposed when done.
 using System.Collections.Generic;
 using System.Xml;
 
 namespace FastReport
 {
-    public class Report
+    public class Report : System.ComponentModel.Component
     {
         public readonly Dictionary<string, object> DataSources = new Dictionary<string, object>();
         public XmlDocument Definition { get; private set; }
