@@ -54,6 +54,8 @@ namespace NordeNo
                 {
                     XtraTabPage xt3 = new DevExpress.XtraTab.XtraTabPage();
                     xtraTabControl1.TabPages.Add(xt3);
+                    // The copies scroll as the first window's pages do.
+                    xt3.AutoScroll = true;
                     xt3.Text = xt2.Text;
                     xt3.Name = xt2.Name;
                     foreach (Control a in xt2.Controls)
@@ -117,6 +119,8 @@ namespace NordeNo
           int x = 0;
           int y = 10;
           int xy = Convert.ToInt32(Math.Ceiling(Math.Sqrt(7)));
+          // One generator for all the buttons: new ones made in the same tick repeat the same colours.
+          Random rastgele = new Random();
           //kategorilere butonları atıyoruz
           while (oku.Read())
          
@@ -131,7 +135,6 @@ namespace NordeNo
               b.AutoSize = false;
               try
               {
-                  Random rastgele = new Random();
                   // Each channel falls in 150..249 because the upper bound of Next is exclusive,
                   // so the button colours stay light.
                   System.Drawing.Color renk = Color.FromArgb(rastgele.Next(150, 250), rastgele.Next(150, 250), rastgele.Next(150, 250));
@@ -169,6 +172,7 @@ namespace NordeNo
               b.Click += kategori_butonuna_tiklaninca;
               
             }
+            oku.Close();
             kategori_boyut_ayarlama();
               PanelControl p = new DevExpress.XtraEditors.PanelControl();
 
@@ -280,6 +284,8 @@ namespace NordeNo
                     lsturunlergrid.SetRowCellValue(say, "miktar", a.miktar);
                      satir_toplami(say);
                     txtBarkod.Text = "";
+                    // A typed amount applies to one item here too.
+                    miktar = 1;
                    
                     
                     hesapla();
@@ -633,6 +639,7 @@ namespace NordeNo
 
 
                             txtBarkod.Text = "";
+                            miktar = 1;
 
 
                             hesapla();

@@ -212,7 +212,7 @@ namespace NordeNo {
         }
 
         private void btnSatisBeklet_Click(object sender, EventArgs e) {
-            // Opens a separate sales window. It shares the static psatis with this one.
+            // Opens a separate sales window with a sale of its own; this one keeps its sale.
             Form1 frm = new Form1();
             frm.Show();
         }
@@ -254,7 +254,7 @@ namespace NordeNo {
 
             foreach (PerakendeSatisDetay urn in psatis.urunler) {
                 // The unit price shown includes VAT per unit. For example, 10 + 3.6 / 2 = 11.8.
-                urunler.Rows.Add(urn.urunadi, (urn.birimfiyati + (urn.kdv_tutar / urn.miktar)).ToString("C"), urn.miktar, urn.kdv, urn.toplam.ToString("C"), urn.isk1, urn.isk2, urn.isk3, urn.birimfiyati);
+                urunler.Rows.Add(urn.urunadi, (urn.birimfiyati + (urn.kdv_tutar / urn.miktar)).ToString("C"), urn.miktar, urn.kdv, urn.toplam.ToString("C"), urn.isk1, urn.isk2, urn.isk3, urn.birim);
             }
             report.RegisterData(urunler, "urunler");
 
@@ -270,7 +270,7 @@ namespace NordeNo {
 
             // Called before mus.borc is read in the row below.
             mus.borc_alacak();
-            satisbilgileri.Rows.Add(mus.UNVAN, Convert.ToDouble((mus.borc).ToString("#.00")).ToString("C"), "", "", psatis.iskontoorani.ToString());
+            satisbilgileri.Rows.Add(mus.UNVAN, Convert.ToDouble((mus.borc).ToString("#.00")).ToString("C"), "", "", psatis.kdvtutar.ToString("C"), psatis.iskonto.ToString("C"));
             report.RegisterData(satisbilgileri, "satisbilgileri");
 
             // Satış Bilgileri
@@ -416,7 +416,8 @@ namespace NordeNo {
                 frmOdeme frmOdeme = new frmOdeme();
                 frmOdeme.ShowDialog();
 
-                while (psatis.geneltoplam != psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme) {
+                // Rounded to the cent on both sides, as in the sale.
+                while (Math.Round(psatis.geneltoplam, 2) != Math.Round(psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme, 2)) {
                     DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show("Ödeme Tamamlanmadı!..\nYeniden Denemek İstermisiniz?", "Dikkat!..", MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
 
                     if (result == DialogResult.No) {
@@ -463,8 +464,10 @@ namespace NordeNo {
         }
 
         private void btnSmsGonder_Click(object sender, EventArgs e) {
-            // The SMS is sent regardless of the dealer code, and then the sale is finished.
-            webBrowser1.Navigate(posXAyarlar.Default.smsAdresi + "?islem=ozet&mesaj=" + txtGtoplam.Text + " Tutarinda Alisveris Yapilmistir Detaylar:http://detay.example/fis Bayi Kodunuz:" + posXAyarlar.Default.smsBayiKodu + " " + posXAyarlar.Default.Hitap + "&BAYI_KODU=" + posXAyarlar.Default.smsBayiKodu + "&CARI_ID=" + mus.CARIID);
+            // The SMS is sent here unless finishing the sale sends it (a dealer code and a customer
+            // other than the retail one), and then the sale is finished.
+            if (posXAyarlar.Default.smsBayiKodu == "" || posXAyarlar.Default.perakendemusterisi == psatis.cari_id.ToString())
+                webBrowser1.Navigate(posXAyarlar.Default.smsAdresi + "?islem=ozet&mesaj=" + txtGtoplam.Text + " Tutarinda Alisveris Yapilmistir Detaylar:http://detay.example/fis Bayi Kodunuz:" + posXAyarlar.Default.smsBayiKodu + " " + posXAyarlar.Default.Hitap + "&BAYI_KODU=" + posXAyarlar.Default.smsBayiKodu + "&CARI_ID=" + mus.CARIID);
             btnSatisBitir.PerformClick();
 
         }

@@ -18,10 +18,10 @@ namespace NordeNo
     public partial class Form1 : RibbonForm
     {
         /// <summary>
-        /// One sale object shared by the whole process, so every screen that reads psatis sees and
-        /// changes the same sale.
+        /// Each sales window keeps its own sale, so a sale held in one window stays apart from the
+        /// sale of another.
         /// </summary>
-        public static PerakendeSatis psatis = new PerakendeSatis();
+        public PerakendeSatis psatis = new PerakendeSatis();
         /// <summary>
         /// Built from the executable's folder, so the file location does not depend on the working
         /// directory.

@@ -193,11 +193,11 @@ namespace NordeNo
 
         /// <summary>
         /// Loads a font file and returns its first family. An empty collection makes Families[0]
-        /// throw.
+        /// throw. The collection is a field, as the family is only valid while it lives.
         /// </summary>
+        private PrivateFontCollection pfc = new PrivateFontCollection();
         private FontFamily fontyukle(string dosyayolu)
         {
-            PrivateFontCollection pfc = new PrivateFontCollection();
             pfc.AddFontFile(dosyayolu);
             return pfc.Families[0];
         }
@@ -267,18 +267,26 @@ namespace NordeNo
                         }
                     }
                 }
-                xmlReader.Close();
 
+            }
+            catch (FormatException hata)
+            {
+                // A value that does not convert stops the restore half way, so it is shown.
+                Sistem.hata = "Xml Bağlantı Hatası : " + hata.Message;
             }
             catch (Exception hata)
             {
                 Console.WriteLine("Xml Bağlantı Hatası : " + hata.Message);
             }
+            finally
+            {
+                xmlReader.Close();
+            }
         }
         /// <summary>
-        /// Reads items back from attributes of //Table1/barkod nodes into psatis.urunler, not into
-        /// bindingSource1. A missing attribute throws on .Value. The error is shown, and items
-        /// added before it stay in the list.
+        /// Reads items back from the child elements of each //Table1 row, as SaveCommandSet writes
+        /// them, into psatis.urunler, not into bindingSource1. A missing element throws. The error
+        /// is shown, and items added before it stay in the list.
         /// </summary>
         void ReadXml2()
         {
@@ -294,22 +302,22 @@ namespace NordeNo
                     XmlDocument doc = new XmlDocument();
                     doc.XmlResolver = null;
                     doc.Load(FilePath);
-                    XmlNodeList xnlist = doc.SelectNodes("//Table1/barkod");
+                    XmlNodeList xnlist = doc.SelectNodes("//Table1");
                     foreach (XmlNode node1 in xnlist)
                     {
                         PerakendeSatisDetay psd = new PerakendeSatisDetay();
-                        psd.barkod = node1.Attributes["barkod"].Value;
-                        psd.birim = node1.Attributes["birim"].Value;
-                        psd.birimfiyati = Convert.ToDouble(node1.Attributes["birimfiyati"].Value);
-                        psd.isk1 = Convert.ToDouble(node1.Attributes["isk1"].Value);
-                        psd.isk2 = Convert.ToDouble(node1.Attributes["isk2"].Value);
-                        psd.isk3 = Convert.ToDouble(node1.Attributes["isk3"].Value);
-                        psd.kdv = Convert.ToDouble(node1.Attributes["kdv"].Value);
-                        psd.kdv_tutar = Convert.ToDouble(node1.Attributes["kdv_tutar"].Value);
-                        psd.miktar = Convert.ToDouble(node1.Attributes["miktar"].Value);
-                        psd.stokid = Convert.ToInt32(node1.Attributes["stokid"].Value);
-                        psd.toplam = Convert.ToDouble(node1.Attributes["toplam"].Value);
-                        psd.urunadi = node1.Attributes["urunadi"].Value;
+                        psd.barkod = node1["barkod"].InnerText;
+                        psd.birim = node1["birim"].InnerText;
+                        psd.birimfiyati = Convert.ToDouble(node1["birimfiyati"].InnerText);
+                        psd.isk1 = Convert.ToDouble(node1["isk1"].InnerText);
+                        psd.isk2 = Convert.ToDouble(node1["isk2"].InnerText);
+                        psd.isk3 = Convert.ToDouble(node1["isk3"].InnerText);
+                        psd.kdv = Convert.ToDouble(node1["kdv"].InnerText);
+                        psd.kdv_tutar = Convert.ToDouble(node1["kdv_tutar"].InnerText);
+                        psd.miktar = Convert.ToDouble(node1["miktar"].InnerText);
+                        psd.stokid = Convert.ToInt32(node1["stokid"].InnerText);
+                        psd.toplam = Convert.ToDouble(node1["toplam"].InnerText);
+                        psd.urunadi = node1["urunadi"].InnerText;
                         psatis.urunler.Add(psd);
                     }
 
@@ -348,7 +356,7 @@ namespace NordeNo
                 foreach (PerakendeSatisDetay item in bindingSource1)
                 {
                     dt.Rows.Add(new object[]{
-                item.barkod.ToString(),
+                item.barkod,
                 item.birim,
                 item.birimfiyati.ToString(),
                 item.isk1.ToString(),
@@ -364,12 +372,12 @@ namespace NordeNo
                 DataSet ds = new DataSet();
                 ds.Tables.Add(dt);
                 // A table added without a name is named "Table1" by the DataSet, so each row is
-                // written as a Table1 element. Any error here is dropped without a message.
+                // written as a Table1 element. An error here is shown, as the sale is then not kept.
                 ds.Tables[0].WriteXml(FilePath);
             }
-            catch (Exception)
+            catch (Exception hata)
             {
-
+                Sistem.hata = "Satış dosyaya yazılamadı : " + hata.Message;
 
             }
 
@@ -394,16 +402,16 @@ namespace NordeNo
                 PerakendeSatisDetay psd = item as PerakendeSatisDetay;
                 var id = psd.stokid;
                 // A row with stokid 0 has no product. It is removed, and the whole calculation
-                // restarts on the shortened list. The break is needed because the list has just
+                // restarts on the shortened list. This call then returns, because the list has just
                 // changed under the running foreach, and the recursive call already finished the
-                // totals.
+                // totals, the sale discount included.
                 if (psd.stokid == 0)
                 {
                     Sistem.hata = "Ürün seçilmemiş satırlar siliniyor";
                     bindingSource1.Remove(psd);
                     satir_toplami(sira);
                     hesapla();
-                    break;
+                    return;
                 }
                 else
                 {
@@ -450,9 +458,9 @@ namespace NordeNo
                 }
                 catch (Exception) { }
             }
+            fdr.Close();
             // A category with no products adds no buttons.
             if (adet == 0) return;
-            fdr.Close();
 
             // The margins of 10 and 55 pixels leave room for the tab control's border and header.
             int uh = (xtraTabControl1.Width - 10);

@@ -12,9 +12,9 @@ namespace NordeNo
         public bool giris()
         {
             
+            login = false;
             if (kullaniciadi != "" && sifre != "")
             {
-                login = false;
                 FbCommand mkomut = new FbCommand("Select * From KULLANICILAR where K_AD=@kad" +
                     " and K_SIFRE=@ksifre", frmAnasayfa.sistem.sql.baglanti);
                 mkomut.Parameters.AddWithValue("@kad", kullaniciadi ?? "");
@@ -26,6 +26,7 @@ namespace NordeNo
                     kullaniciadisoyadi = mresult["AD_SOYAD"].ToString();
                     sv = mresult["SV"].ToString();
                     login = true;
+                    mresult.Close();
                     return login;
                 }
                 mresult.Close();

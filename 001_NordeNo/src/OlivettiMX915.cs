@@ -56,9 +56,10 @@ namespace NordeNo
                 reqMem.ProcessType = "01";
             }
             reqMem.Amount = tutar.ToString();
+            EI.SendCmd2ECR(Tags.CMD_ECR_PAYMENT, reqMem, ref rspMem);
 
-            // rspMem still holds the reply to the last command sent before this point. Each Retry
-            // resends the payment, and the loop ends once InternalErrNum is "0".
+            // rspMem holds the payment's reply. Each Retry resends the payment, and the loop ends
+            // once InternalErrNum is "0".
             while (rspMem.InternalErrNum != "0")
             {
                 DialogResult dialogResult = MessageBox.Show("Ödeme Onaylanmadı", "Tekrar Denemek İstermisiniz", MessageBoxButtons.RetryCancel);
@@ -71,7 +72,6 @@ namespace NordeNo
                     return false;
                 }
             }
-            EI.SendCmd2ECR(Tags.CMD_ECR_PAYMENT, reqMem, ref rspMem);
 
             return true;
         }
@@ -124,6 +124,7 @@ namespace NordeNo
                         stgrp = odr["STOK_GRUP"].ToString();
                     }
                     odr.Close();
+                    cmd.Dispose();
                     cmd = new FbCommand("Select KISIM From STOK_GRUP_KARTLARI WHERE STOK_GRUP=@stokgrup", frmAnasayfa.sistem.sql.baglanti);
                     cmd.Parameters.AddWithValue("@stokgrup", stgrp);
                     odr = cmd.ExecuteReader();
@@ -132,6 +133,7 @@ namespace NordeNo
                         kisim = odr["KISIM"].ToString();
                     }
                     odr.Close();
+                    cmd.Dispose();
                 }
                 catch (Exception)
                 {
@@ -296,7 +298,7 @@ namespace NordeNo
         public void fisBaslat()
         {
             ping();
-            if (!adminmodu) mod_degistir(false);
+            if (adminmodu) mod_degistir(false);
             if (!kasiyerloginbool) kasiyerLogin();
             // The started message is listed before the error check, so a failure adds a second
             // line after it.

@@ -97,8 +97,9 @@ namespace NordeNo
         /// <summary>
         /// Order matters. The slip id and the first account-entry id are reserved first, then the
         /// slip and its account row are written, then one detail and one stock movement per
-        /// product, then payments, and the Kasa Dekontu row last. Returns true only if nothing
-        /// threw and every checked insert affected a row.
+        /// product, then payments, and the Kasa Dekontu row last, each row in one transaction on
+        /// a connection of its own. Returns true only if nothing threw and every checked insert
+        /// affected a row.
         /// </summary>
         public bool perakendeSatisKaydet()
         {
@@ -165,12 +166,12 @@ namespace NordeNo
 
 
                     son_id++;
-                    // BIRIM_FIYATI treats kdv_tutar as a percentage on top of the unit price: 50
-                    // with 18 gives 50 * 18 / 100 + 50 = 59.
-                    komut = new FbCommand("INSERT INTO STOK_ISLEM (STOK_ISLEM_ID,DEPO_ID,CARI_ID,STOK_ID,GIRIS_CIKIS,ISLEM_TURU,TARIH,MIKTAR,BIRIM_FIYATI,CARI_ISLEM_ID) VALUES (" + son_id + ",@depoId," + cari_id + ",@stokId,'ÇIKIŞ','Perakende Satış Fişi','" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + "'," + urun.miktar.ToString().Replace(',', '.') + "," + (Convert.ToDouble(urun.birimfiyati) * Convert.ToDouble(urun.kdv_tutar) / 100 + Convert.ToDouble(urun.birimfiyati)).ToString().Replace(',', '.') + ",@cariIslemId)", baglanti);
+                    // BIRIM_FIYATI adds the VAT rate kdv on top of the unit price: 50 with 18 gives
+                    // 50 * 18 / 100 + 50 = 59.
+                    komut = new FbCommand("INSERT INTO STOK_ISLEM (STOK_ISLEM_ID,DEPO_ID,CARI_ID,STOK_ID,GIRIS_CIKIS,ISLEM_TURU,TARIH,MIKTAR,BIRIM_FIYATI,CARI_ISLEM_ID) VALUES (" + son_id + ",@depoId," + cari_id + ",@stokId,'ÇIKIŞ','Perakende Satış Fişi','" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + "'," + urun.miktar.ToString().Replace(',', '.') + "," + (Convert.ToDouble(urun.birimfiyati) * Convert.ToDouble(urun.kdv) / 100 + Convert.ToDouble(urun.birimfiyati)).ToString().Replace(',', '.') + ",@cariIslemId)", baglanti);
                     komut.Parameters.AddWithValue("@depoId", depo_id);
                     komut.Parameters.AddWithValue("@stokId", urun.stokid);
-                    komut.Parameters.AddWithValue("@cariIslemId", satisfisino + 1);
+                    komut.Parameters.AddWithValue("@cariIslemId", cari_hesap_islem_id);
                     komut.Transaction = tnx;
                     deger = komut.ExecuteNonQuery() == 0 ? false : true;
                     if (deger == false) islem = false;
@@ -190,14 +191,16 @@ namespace NordeNo
                 if (toplam_alinan_kk_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("
-                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kredi Kartı','" + perakendesatisid.ToString() + "',0," + toplam_alinan_kk_odeme.ToString().Replace(',', '.') + ",'PERAKENDE SATIŞ KREDİ KARTI ÖDEMESİ'," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", frmAnasayfa.sistem.sql.baglanti);
+                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kredi Kartı','" + perakendesatisid.ToString() + "',0," + toplam_alinan_kk_odeme.ToString().Replace(',', '.') + ",'PERAKENDE SATIŞ KREDİ KARTI ÖDEMESİ'," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", baglanti);
+                    komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
                 }
                 if (toplam_alinan_nakit_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("
-                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Nakit','" + perakendesatisid.ToString() + "',0," + toplam_alinan_nakit_odeme.ToString().Replace(',', '.') + ",'PERAKENDE SATIŞ NAKİT ÖDEMESİ'," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", frmAnasayfa.sistem.sql.baglanti);
+                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Nakit','" + perakendesatisid.ToString() + "',0," + toplam_alinan_nakit_odeme.ToString().Replace(',', '.') + ",'PERAKENDE SATIŞ NAKİT ÖDEMESİ'," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", baglanti);
+                    komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
                 }
@@ -205,10 +208,11 @@ namespace NordeNo
 
                 foreach (Odemeler odeme in odemeler)
                 {
-                    komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id.ToString() + ",@cariId,'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "',@islemTuru,'" + perakendesatisid.ToString() + "',0," + odeme.odenenTutar.ToString().Replace(',', '.') + ",@aciklama," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", frmAnasayfa.sistem.sql.baglanti);
+                    komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id.ToString() + ",@cariId,'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "',@islemTuru,'" + perakendesatisid.ToString() + "',0," + odeme.odenenTutar.ToString().Replace(',', '.') + ",@aciklama," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", baglanti);
                     komut.Parameters.AddWithValue("@cariId", odeme.cariId);
                     komut.Parameters.AddWithValue("@islemTuru", odeme.islemTuru ?? "");
                     komut.Parameters.AddWithValue("@aciklama", odeme.aciklama ?? "");
+                    komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
                 }
@@ -235,11 +239,13 @@ namespace NordeNo
             if (islem == false)
             {
                 tnx.Rollback();
+                baglanti.Close();
                 return false;
             }
             else
             {
                 tnx.Commit();
+                baglanti.Close();
                 return true;
             }
         }
@@ -303,10 +309,10 @@ namespace NordeNo
 
 
                     son_id++;
-                    komut = new FbCommand("INSERT INTO STOK_ISLEM (STOK_ISLEM_ID,DEPO_ID,CARI_ID,STOK_ID,GIRIS_CIKIS,ISLEM_TURU,TARIH,MIKTAR,BIRIM_FIYATI,CARI_ISLEM_ID) VALUES (" + son_id + ",@depoId," + cari_id + ",@stokId,'GİRİŞ','Perakende Satış Fişi İADE','" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + "'," + urun.miktar.ToString().Replace(',', '.') + "," + (Convert.ToDouble(urun.birimfiyati) * Convert.ToDouble(urun.kdv_tutar) / 100 + Convert.ToDouble(urun.birimfiyati)).ToString().Replace(',', '.') + ",@cariIslemId)", baglanti);
+                    komut = new FbCommand("INSERT INTO STOK_ISLEM (STOK_ISLEM_ID,DEPO_ID,CARI_ID,STOK_ID,GIRIS_CIKIS,ISLEM_TURU,TARIH,MIKTAR,BIRIM_FIYATI,CARI_ISLEM_ID) VALUES (" + son_id + ",@depoId," + cari_id + ",@stokId,'GİRİŞ','Perakende Satış Fişi İADE','" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + "'," + urun.miktar.ToString().Replace(',', '.') + "," + (Convert.ToDouble(urun.birimfiyati) * Convert.ToDouble(urun.kdv) / 100 + Convert.ToDouble(urun.birimfiyati)).ToString().Replace(',', '.') + ",@cariIslemId)", baglanti);
                     komut.Parameters.AddWithValue("@depoId", depo_id);
                     komut.Parameters.AddWithValue("@stokId", urun.stokid);
-                    komut.Parameters.AddWithValue("@cariIslemId", satisfisino + 1);
+                    komut.Parameters.AddWithValue("@cariIslemId", cari_hesap_islem_id);
                     komut.Transaction = tnx;
                     deger = komut.ExecuteNonQuery() == 0 ? false : true;
                     if (deger == false) islem = false;
@@ -321,14 +327,16 @@ namespace NordeNo
                 if (toplam_alinan_kk_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("
-                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kredi Kartı','" + perakendesatisid.ToString() + "',0," + toplam_alinan_kk_odeme.ToString().Replace(',', '.') + ",'',"+(Convert.ToInt32(cari_hesap_islem_id)+1).ToString()+");", frmAnasayfa.sistem.sql.baglanti);
+                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kredi Kartı','" + perakendesatisid.ToString() + "',0," + toplam_alinan_kk_odeme.ToString().Replace(',', '.') + ",'',"+(Convert.ToInt32(cari_hesap_islem_id)+1).ToString()+");", baglanti);
+                    komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
                 }
                 if (toplam_alinan_nakit_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("
-                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Nakit','" + perakendesatisid.ToString() + "',0," + toplam_alinan_nakit_odeme.ToString().Replace(',', '.') + ",'',"+(Convert.ToInt32(cari_hesap_islem_id)+1).ToString()+");", frmAnasayfa.sistem.sql.baglanti);
+                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Nakit','" + perakendesatisid.ToString() + "',0," + toplam_alinan_nakit_odeme.ToString().Replace(',', '.') + ",'',"+(Convert.ToInt32(cari_hesap_islem_id)+1).ToString()+");", baglanti);
+                    komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
                 }
@@ -351,11 +359,13 @@ namespace NordeNo
             if (islem == false)
             {
                 tnx.Rollback();
+                baglanti.Close();
                 return false;
             }
             else
             {
                 tnx.Commit();
+                baglanti.Close();
                 return true;
             }
         }

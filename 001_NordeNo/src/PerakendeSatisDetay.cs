@@ -173,6 +173,7 @@ namespace NordeNo
                     }
                     if (stokid != "")
                     {
+                        myReader.Close();
                         myCommand = new FbCommand("Select * From STOK_KARTLARI_FIYAT where STOK_ID=@stokid", frmAnasayfa.sistem.sql.baglanti);
                         myCommand.Parameters.AddWithValue("@stokid", stokid);
                         myReader = myCommand.ExecuteReader();
@@ -287,6 +288,7 @@ namespace NordeNo
                     // stokid stays empty when nothing matched, so the line is left unchanged.
                     if (stokid != "")
                     {
+                        myReader.Close();
                         myCommand = new FbCommand("Select * From STOK_KARTLARI_FIYAT where STOK_ID=@stokid", frmAnasayfa.sistem.sql.baglanti);
                         myCommand.Parameters.AddWithValue("@stokid", stokid);
                         myReader = myCommand.ExecuteReader();

@@ -57,33 +57,36 @@ namespace NordeNo
            
             
         }
+        static string sonHata, sonSoru, sonBilgi;
         /// <summary>
-        /// Assigning text shows it immediately in a modal error box; the text itself is not kept.
-        /// soru and bilgi do the same with other captions and icons.
+        /// Assigning text shows it immediately in a modal error box and keeps it as the last error
+        /// read back. soru and bilgi do the same with other captions and icons.
         /// </summary>
         public static string hata
         {
-            get { return hata; }
+            get { return sonHata; }
             set
             {
-
+                sonHata = value;
                 XtraMessageBox.Show(value,"Hata!..", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
             }
         }
         public static string soru
         {
-            get { return soru; }
+            get { return sonSoru; }
             set
             {
+                sonSoru = value;
                 XtraMessageBox.Show(value, "Yardım!..", MessageBoxButtons.OK, MessageBoxIcon.Question);
             }
         }
         public static string bilgi
         {
-            get { return bilgi; }
+            get { return sonBilgi; }
             set
             {
+                sonBilgi = value;
                 XtraMessageBox.Show(value,"Dikkat!..", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }

@@ -9,17 +9,21 @@ namespace NordeNo
         
         /// <summary>
         /// Set this after sizing: the image is drawn into a bitmap 3 px smaller, e.g. 120×140 gives
-        /// 117×137, placed at (3,60).
+        /// 117×137, placed at (3,60). null clears the picture.
         /// </summary>
         public new Image Image
         {
             get { return base.Image; }
             set
             {
-                Image imz = new Bitmap(base.Width - 3, base.Height - 3);
-                using (Graphics g = Graphics.FromImage(imz))
+                Image imz = null;
+                if (value != null)
                 {
-                    g.DrawImage(value, 3, 60, base.Width - 9, base.Height / 2 - 6);
+                    imz = new Bitmap(base.Width - 3, base.Height - 3);
+                    using (Graphics g = Graphics.FromImage(imz))
+                    {
+                        g.DrawImage(value, 3, 60, base.Width - 9, base.Height / 2 - 6);
+                    }
                 }
                 base.Image = imz;
                

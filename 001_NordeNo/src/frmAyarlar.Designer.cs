@@ -26,10 +26,13 @@ namespace NordeNo
         {
             frmMusteriSeci musteriSec = new frmMusteriSeci();
             musteriSec.ShowDialog();
+            // Closing the picker without a choice cancels, and the saved customer stays.
+            if (frmMusteriSeci.secilencari == "") return;
             mus.CARIID = frmMusteriSeci.secilencari;
             while (mus.bulundu == false)
             {
                 musteriSec.ShowDialog();
+                if (frmMusteriSeci.secilencari == "") return;
                 mus.CARIID = frmMusteriSeci.secilencari;
             }
 
@@ -44,6 +47,7 @@ namespace NordeNo
         private void btnPerakendeSatisMusterisiSec_Click(object sender, EventArgs e)
         {
             musteri_sec();
+            if (frmMusteriSeci.secilencari == "") return;
             Sistem.bilgi = "Sn: " + mus.UNVAN + " Bakiye:" + mus.borcu + "  Perakende Satış Müşterisi olarak kaydedilmiştir!";
             this.kaydet();
         }
@@ -248,9 +252,11 @@ namespace NordeNo
                 {
                     System.IO.File.Delete(Application.StartupPath + "//IMG//" + this.comboStokID.Text + ".png");
                 }
-                catch (Exception)
+                catch (Exception hata)
                 {
-                    
+                    // The old picture cannot be replaced, e.g. while it is in use.
+                    MessageBox.Show(hata.Message, "Uyarı..!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
                 System.IO.File.Copy(this.kopyalanacakDosya, Application.StartupPath + "//IMG//" + this.comboStokID.Text + ".png");
                 MessageBox.Show("Resim Kaydedildi");

@@ -50,9 +50,10 @@ namespace NordeNo
             lsturunler_ayarlari_kaydet(false);
 
         }
+        // A field, as the family it gives is only valid while the collection lives.
+        PrivateFontCollection pfc = new PrivateFontCollection();
         private FontFamily fontyukle(string dosyayolu)
         {
-            PrivateFontCollection pfc = new PrivateFontCollection();
             pfc.AddFontFile(dosyayolu);
             return pfc.Families[0];
         }
@@ -60,6 +61,7 @@ namespace NordeNo
         {
             lstUrunler.DataSource = null;
             lstUrunler.DataSource = bs;
+            psatis.urunler.Clear();
             psatis.aratoplam = psatis.kdvtutar = psatis.geneltoplam = psatis.iskonto = 0;
             foreach (PerakendeSatisDetay urun in bs)
             {
@@ -72,9 +74,12 @@ namespace NordeNo
                 }
                 else
                 {
+                    // The row is removed and the totals built again on the rest, as the sales
+                    // window does; that call finishes the display.
                     Sistem.hata = "Ürün seçilmemiş satırlar siliniyor";
+                    bs.Remove(urun);
                     hesapla();
-                    break;
+                    return;
 
                 }
             }

@@ -37,7 +37,7 @@ namespace NordeNo
                     return;
                 }
                 // Example: the field shows 20 and 5 is pressed, so the field becomes 25.
-                artacak = artacak + Convert.ToDouble(txtOdeme.Text.Replace(",","."));
+                artacak = artacak + Convert.ToDouble(txtOdeme.Text.Replace(".", ","));
                 txtOdeme.Text = artacak.ToString();
             }
             catch (Exception)
@@ -109,9 +109,10 @@ namespace NordeNo
         {
 
         }
+        // A field, as the family it gives is only valid while the collection lives.
+        System.Drawing.Text.PrivateFontCollection pfc = new System.Drawing.Text.PrivateFontCollection();
         System.Drawing.FontFamily fontyukle(string dosyayolu)
         {
-            System.Drawing.Text.PrivateFontCollection pfc = new System.Drawing.Text.PrivateFontCollection();
             pfc.AddFontFile(dosyayolu);
             return pfc.Families[0];
         }
@@ -134,7 +135,7 @@ namespace NordeNo
                 deger = Convert.ToDouble(txtOdeme.EditValue.ToString().Replace(".", ","));
                 // Accepts an amount above zero and up to the remaining total. Example: total 100
                 // with 30 cash paid leaves 70, so 80 is rejected.
-                if (deger == 0 || deger>psatis.geneltoplam - (psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + ekKrediKartiOdemeleri))
+                if (deger == 0 || deger > Math.Round(psatis.geneltoplam - (psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + ekKrediKartiOdemeleri), 2))
                 {
                     Sistem.hata = "Ödeme tutarı 0 olamaz ve Kredi Kartı tutardan Fazla olamaz!...";
                     return;
@@ -156,8 +157,8 @@ namespace NordeNo
             double geri = psatis.geneltoplam - (psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + ekKrediKartiOdemeleri);
             txtGosterge.Text = geri.ToString("C");
             txtOdeme.Text = geri.ToString();
-            // Exact equality is needed to start the timer that closes the form.
-            if (psatis.geneltoplam == psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + ekKrediKartiOdemeleri)
+            // Equality to the cent starts the timer that closes the form.
+            if (Math.Round(psatis.geneltoplam, 2) == Math.Round(psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + ekKrediKartiOdemeleri, 2))
             {
                 timer1.Start();
             }
@@ -190,6 +191,8 @@ namespace NordeNo
                         
                 }
             }
+            reader.Close();
+            sgrl.Dispose();
             // Static, so it must be cleared for each new payment screen.
             pustu = "";
             // The caller must set PERAKENDE_SATIS before showing the form.
@@ -233,6 +236,7 @@ namespace NordeNo
                 if (deger <= 0)
                 {
                     Sistem.hata = "Ödeme tutarı 0 olamaz";
+                    return;
                 }
             }
             catch (Exception)
@@ -280,7 +284,7 @@ namespace NordeNo
                 deger = Convert.ToDouble(txtOdeme.EditValue.ToString().Replace(".", ","));
                 // A card payment must be above zero and cannot exceed the remaining total, so card
                 // payments never produce change.
-                if (deger == 0 || deger > psatis.geneltoplam - (psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + ekKrediKartiOdemeleri))
+                if (deger == 0 || deger > Math.Round(psatis.geneltoplam - (psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + ekKrediKartiOdemeleri), 2))
                 {
                     Sistem.hata = "Ödeme tutarı 0 olamaz ve Kredi Kartı tutardan Fazla olamaz!...";
                     return;
@@ -298,7 +302,8 @@ namespace NordeNo
                     var geri = psatis.geneltoplam - (psatis.toplam_alinan_kk_odeme +psatis.toplam_alinan_nakit_odeme+ekKrediKartiOdemeleri);
                     txtGosterge.Text = geri.ToString("C");
                     txtOdeme.Text = geri.ToString();
-                    if (psatis.geneltoplam == psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme+ekKrediKartiOdemeleri)
+                    // Equality to the cent, as rounding leaves the parts a little off the total.
+                    if (Math.Round(psatis.geneltoplam, 2) == Math.Round(psatis.toplam_alinan_kk_odeme + psatis.toplam_alinan_nakit_odeme + ekKrediKartiOdemeleri, 2))
                     {
                         timer1.Start();
                     }

@@ -196,6 +196,8 @@ namespace NordeNo
                 }
                 catch (Exception) { }
             }
+            odr.Close();
+            cmd.Dispose();
         }
         /// <summary>
         /// Rebuilds the shared musteriler list from scratch with only CARI_GRUP=4 accounts.
@@ -249,9 +251,9 @@ namespace NordeNo
                         GSM = odr["GSM"].ToString();
                         SEHIR = odr["SEHIR"].ToString();
                         UNVAN = odr["UNVAN"].ToString();
-                        // Only the first matching row is used.
+                        // Only the first matching row is used; the reader is closed below.
                         x = true;
-                        return x;
+                        break;
                     }
                     odr.Close();
                 }

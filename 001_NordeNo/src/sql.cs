@@ -26,7 +26,7 @@ namespace NordeNo
                string ConnectionString = "User ID=" + veritabanikullaniciadi + ";Password=" + veritabanisifresi+ ";Database=" + ipadresi + ":c:\\garlaro\\ticari\\Database\\" + veritananiadi + "\\" + yil + "\\"+ veritananiadi + ".GDB; DataSource=localhost;Charset=NONE;";
                 FbConnection baga = new FbConnection(ConnectionString);
                 baga.Open();
-               
+                baga.Close();
             }
             catch (Exception)
             {

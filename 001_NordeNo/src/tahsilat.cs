@@ -41,6 +41,7 @@ namespace NordeNo
                musteriler.Add(_tahsilat);
            }
            myReader.Close();
+           myCommand.Dispose();
            return musteriler;
        }
 

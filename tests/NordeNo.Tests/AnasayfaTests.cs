@@ -27,6 +27,7 @@ namespace NordeNo.Tests
             {
                 var main = Ui.Start(password: "yanlis");
                 Assert.Equal("Kullanıcı Adı veya Şifre Hatalı!...", shown);
+                Assert.Equal(shown, Sistem.hata);
                 Assert.False(frmAnasayfa.sistem.kullanici.login);
                 Assert.True(main.IsDisposed || !main.Visible);
             }

@@ -61,9 +61,29 @@ namespace NordeNo.Tests
             posXAyarlar.Default.Reload();
             Assert.Equal("", posXAyarlar.Default.perakendemusterisi);
             Assert.Equal("Müşteri Seçilmemiştir!.", Get<LabelControl>("lblKayitliPerakendeSatisMusterisi").Text);
+            Assert.Equal(shown.Last(), Sistem.bilgi);
 
             Ui.Click(ayarlar, "btnPerakendeSatisMusterisiYardim");
             Assert.StartsWith("Perakende Satış Müşterisi Nedir?", shown.Last());
+            Assert.Equal(shown.Last(), Sistem.soru);
+
+            // Closing the picker without a choice cancels; the picker is closed at most three times.
+            int kapatilan = 0;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.OfType<frmMusteriSeci>().Where(x => x.Visible).ToList())
+                    if (++kapatilan < 3) f.Close();
+                    else { Ui.Get<DataGridView>(f, "lstMusteriler").CurrentCell = Ui.Get<DataGridView>(f, "lstMusteriler").Rows[0].Cells[0]; Ui.Click(f, "btnSec"); }
+            };
+            timer.Start();
+            int gosterilen = shown.Count;
+            Ui.Click(ayarlar, "btnPerakendeSatisMusterisiSec");
+            timer.Dispose();
+            posXAyarlar.Default.Reload();
+            Assert.Equal(1, kapatilan);
+            Assert.Equal("", posXAyarlar.Default.perakendemusterisi);
+            Assert.Equal(gosterilen, shown.Count);
         }
 
         [Fact]
@@ -135,6 +155,13 @@ namespace NordeNo.Tests
             var liste = Get<ListBox>("lstYazarkasaIslemleri").Items.Cast<object>().Select(o => o.ToString()).ToList();
             Assert.Equal(new[] { "USB baglantısı başlatıldı", "YAZARKASA BAGLANTI SAGLANDI", "Admin Modu:True Giriş yapıldı", "Rapor Yazdırıldı" }, liste.Take(4));
             Assert.Contains("Yazarkasa Fiş başlatıldı", liste);
+
+            Ui.Click(ayarlar, "btnAdminModu");                  // a receipt started in admin mode switches to sales mode first
+            EcrInterface.Sent.Clear();
+            Ui.Click(ayarlar, "btnFisBaslat");
+            sent = EcrInterface.Sent.Where(c => c.Key == Tags.CMD_ECR_SET_MODE || c.Key == Tags.CMD_ECR_TRANSACTION_START).ToList();
+            Assert.Equal(new[] { Tags.CMD_ECR_SET_MODE, Tags.CMD_ECR_TRANSACTION_START }, sent.Select(c => c.Key));
+            Assert.Equal("02", sent[0].Value.EcrMode);
         }
 
         [Fact]

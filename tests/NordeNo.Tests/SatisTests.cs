@@ -110,7 +110,7 @@ namespace NordeNo.Tests
             Assert.Contains(sekmeler.Cast<TabPage>(), p => p.Controls.Cast<Control>().Any(b => b.Name == "3" && b.Text.Contains("Ekmek")));
             Assert.Contains("Ekmek", Ui.Get<TextBox>(f, "txtBarkod").AutoCompleteCustomSource.Cast<string>());
             Assert.StartsWith("Sn: Test Müşteri", Metin(f, "lblMusteriBilgileri"));
-            Assert.Equal(931, Form1.psatis.cari_id);
+            Assert.Equal(931, f.psatis.cari_id);
             Assert.False(Application.OpenForms.OfType<frmBeklet>().Any());
         }
 
@@ -126,11 +126,15 @@ namespace NordeNo.Tests
             var l = Satir(f);
             Assert.Equal(new[] { "Su 0,5 L", "Ayran", "Peynir" }, l.Select(s => s.urunadi));
             Assert.Equal(new[] { 2d, 2.5, 1 }, l.Select(s => s.miktar));
-            Assert.Equal(235, Form1.psatis.geneltoplam, 6);
+            Assert.Equal(235, f.psatis.geneltoplam, 6);
             Assert.Equal(235.ToString("C"), Metin(f, "txtGtoplam"));
             Barkod(f, "0000");
             Assert.Equal("Ürün Bulunamadı!...", mesajlar.Last());
             Assert.Equal(3, Satir(f).Count);
+            Ui.Get<TextBox>(f, "txtBarkod").Text = "2*";
+            Barkod(f, "ayran");                               // on the list: 2,5 + 2
+            Barkod(f, "ayran");                               // and then one more
+            Assert.Equal(5.5, Satir(f)[1].miktar, 6);
         }
 
         [Fact]
@@ -143,7 +147,15 @@ namespace NordeNo.Tests
             ekmek.PerformClick();
             ekmek.PerformClick();
             Assert.Equal("Ekmek", Satir(f).Single().urunadi);
-            Assert.Equal(15, Form1.psatis.geneltoplam, 6);
+            Assert.Equal(15, f.psatis.geneltoplam, 6);
+            Ui.Get<TextBox>(f, "txtBarkod").Text = "2*";
+            ekmek.PerformClick();
+            ekmek.PerformClick();
+            Assert.Equal(5, Satir(f).Single().miktar, 6);
+            var resimli = new UrunButton { Size = new System.Drawing.Size(120, 140) };
+            resimli.Image = new System.Drawing.Bitmap(8, 8);
+            resimli.Image = null;
+            Assert.Null(resimli.Image);
         }
 
         [Fact]
@@ -151,10 +163,10 @@ namespace NordeNo.Tests
         {
             var f = Ac();
             Barkod(f, "+T931");
-            Assert.Equal(931, Form1.psatis.cari_id);
+            Assert.Equal(931, f.psatis.cari_id);
             Assert.StartsWith("Sn: Test Müşteri Bakiye:", Metin(f, "lblMusteriBilgileri"));
             Barkod(f, "+KK1");                                 // a card account (CARI_GRUP 11) is no customer
-            Assert.Equal(931, Form1.psatis.cari_id);
+            Assert.Equal(931, f.psatis.cari_id);
         }
 
         [Fact]
@@ -182,15 +194,19 @@ namespace NordeNo.Tests
             var oran = Ui.Get<TextEdit>(f, "txtIskontoOrani");
             oran.Text = "10";
             Enter(oran);
-            Assert.Equal(9, Form1.psatis.geneltoplam, 6);
+            Assert.Equal(9, f.psatis.geneltoplam, 6);
             Assert.Equal(1.ToString("C"), Metin(f, "txtIskonto"));
+            Ui.Get<BindingSource>(f, "bindingSource1").Add(new PerakendeSatisDetay());
+            f.hesapla();
+            Assert.Equal("Ürün seçilmemiş satırlar siliniyor", mesajlar.Last());
+            Assert.Equal(9, f.psatis.geneltoplam, 6);
             oran.Text = "100";
             Ui.Click(f, "btnIskonto");
-            Assert.Equal(0, Form1.psatis.geneltoplam, 6);
+            Assert.Equal(0, f.psatis.geneltoplam, 6);
             oran.Text = "100,5";
             Ui.Click(f, "btnIskonto");
             Assert.Equal("0", oran.Text);
-            Assert.Equal(0, Form1.psatis.iskontoorani);
+            Assert.Equal(0, f.psatis.iskontoorani);
         }
 
         [Fact]
@@ -202,7 +218,7 @@ namespace NordeNo.Tests
             Ui.Get<GridView>(f, "lsturunlergrid").FocusedRowHandle = 0;
             Ui.Click(f, "btnUrunSil");
             Assert.Equal("Su 0,5 L", Satir(f).Single().urunadi);
-            Assert.Equal(5, Form1.psatis.geneltoplam, 6);
+            Assert.Equal(5, f.psatis.geneltoplam, 6);
             Ui.Click(f, "btnFormuTemizle");
             Assert.Empty(Satir(f));
             Assert.Equal(0.ToString("C"), Metin(f, "txtGtoplam"));
@@ -222,7 +238,8 @@ namespace NordeNo.Tests
                 kartlar = string.Join(",", Ui.Get<Panel>(d, "panel1").Controls.Cast<Control>().Select(c => c.Text));
                 Ui.Get<TextEdit>(d, "txtOdeme").Text = "";
                 d.artir(20);
-                d.artir(0.5);
+                d.artir(0.25);
+                d.artir(0.25);
                 Ui.Click(d, "btnNakit");
                 paraUstu = frmOdeme.pustu;
             });
@@ -235,11 +252,13 @@ namespace NordeNo.Tests
             var detay = Satirlar("SELECT STOK_ID, MIKTAR, TUTAR FROM PERAKENDE_SATIS_FISLERI_DETAY WHERE SATIS_FISI_ID=" + fis[0] + " ORDER BY STOK_ID");
             Assert.Equal(new[] { 1, 2 }, detay.Select(d => Convert.ToInt32(d[0])));
             Assert.Equal(10 / 1.08, (double)detay[1][2], 6);
-            Assert.Equal(2, Convert.ToInt32(Deger("SELECT COUNT(*) FROM STOK_ISLEM WHERE CARI_ID=931 AND GIRIS_CIKIS='ÇIKIŞ'")));
-            var cari = Satirlar("SELECT ISLEM_TURU, BORC, ALACAK FROM CARI_HESAP_ISLEM WHERE BELGE_NO='" + fis[0] + "' AND CARI_ID IN (0,931) AND ISLEM_ID>=(SELECT MIN(ISLEM_ID) FROM CARI_HESAP_ISLEM WHERE CARI_ID=931) ORDER BY ISLEM_ID");
+            var stok = Satirlar("SELECT BIRIM_FIYATI, CARI_ISLEM_ID FROM STOK_ISLEM WHERE CARI_ID=931 AND GIRIS_CIKIS='ÇIKIŞ' ORDER BY STOK_ID");
+            Assert.Equal(new[] { 5d, 10 }, stok.Select(s => Math.Round((double)s[0], 6)));
+            var cari = Satirlar("SELECT ISLEM_TURU, BORC, ALACAK, ISLEM_ID FROM CARI_HESAP_ISLEM WHERE BELGE_NO='" + fis[0] + "' AND CARI_ID IN (0,931) AND ISLEM_ID>=(SELECT MIN(ISLEM_ID) FROM CARI_HESAP_ISLEM WHERE CARI_ID=931) ORDER BY ISLEM_ID");
             Assert.Equal(new[] { "Perakende Satış Fişi", "Nakit", "Kasa Dekontu" }, cari.Select(c => (string)c[0]));
             Assert.Equal(new[] { 15d, 0, 15 }, cari.Select(c => (double)c[1]));
             Assert.Equal(new[] { 0d, 15, 0 }, cari.Select(c => (double)c[2]));
+            Assert.All(stok, s => Assert.Equal(cari[0][3], s[1]));
             Assert.Empty(Satir(f));
         }
 
@@ -259,7 +278,7 @@ namespace NordeNo.Tests
                 Ui.Get<Panel>(d, "panel1").Controls.OfType<SimpleButton>().First(b => b.Text == "Kredi Kartı Hesabı").PerformClick();
                 odeme.Text = "6";
                 Ui.Click(d, "btnKrediKarti");
-                kalan = Form1.psatis.geneltoplam - Form1.psatis.toplam_alinan_kk_odeme - d.ekKrediKartiOdemeleri;
+                kalan = f.psatis.geneltoplam - f.psatis.toplam_alinan_kk_odeme - d.ekKrediKartiOdemeleri;
                 d.Close();
             });
             Ui.Click(f, "btnSatisBitir");
@@ -268,6 +287,38 @@ namespace NordeNo.Tests
             var cari = Satirlar("SELECT ISLEM_TURU, ALACAK FROM CARI_HESAP_ISLEM WHERE CARI_ID IN (2,931) AND BELGE_NO IN (SELECT SATIS_FISI_ID FROM PERAKENDE_SATIS_FISLERI WHERE CARI_ID=931) ORDER BY ISLEM_ID");
             Assert.Equal(new[] { "Perakende Satış Fişi", "Kredi Kartı", "Kredi Kartı - Kredi Kartı Hesabı" }, cari.Select(c => (string)c[0]));
             Assert.Equal(new[] { 0d, 6, 4 }, cari.Select(c => (double)c[1]));
+        }
+
+        /// <summary>Ekmek (7,50) paid in parts: K card, H the card account, N cash. The dialog closes by itself once
+        /// the parts make the total to the cent; a cash amount of 0 or less is refused.</summary>
+        [Fact]
+        public void Payment_PartsThatMakeTheTotalToTheCentCloseTheDialog_NoCashAmountBelowOne()
+        {
+            XtraMessageBox.Answer = (text, caption) => { mesajlar.Add(text); return DialogResult.No; };
+            var f = Ac();
+            Barkod(f, "+T931");
+            foreach (var plan in new[] { "K4,1 K0,1 K3,3", "K4,1 K0,1 H3,3", "K0,56 K6,94", "N-5 N7,5" })
+            {
+                Barkod(f, "8690000000035");
+                bool acik = true;
+                Ui.WhenShown<frmOdeme>(d =>
+                {
+                    foreach (var adim in plan.Split(' '))
+                    {
+                        Ui.Get<TextEdit>(d, "txtOdeme").Text = adim.Substring(1);
+                        if (adim[0] == 'H') Ui.Get<Panel>(d, "panel1").Controls.OfType<SimpleButton>().First(b => b.Text == "Kredi Kartı Hesabı").PerformClick();
+                        else Ui.Click(d, adim[0] == 'K' ? "btnKrediKarti" : "btnNakit");
+                    }
+                    Bekle(400);
+                    acik = d.Visible;
+                    if (acik) d.Close();
+                });
+                Ui.Click(f, "btnSatisBitir");
+                Assert.False(acik, plan);
+            }
+            Assert.Equal(new[] { "Ödeme tutarı 0 olamaz" }, mesajlar);
+            Assert.Equal(new[] { 7.5, 7.5, 7.5, 7.5 }, Satirlar("SELECT GENEL_TOPLAM FROM PERAKENDE_SATIS_FISLERI WHERE CARI_ID=931").Select(r => (double)r[0]));
+            Assert.Equal(7.5, (double)Deger("SELECT SUM(ALACAK) FROM CARI_HESAP_ISLEM WHERE CARI_ID=931 AND ISLEM_TURU='Nakit'"), 6);
         }
 
         /// <summary>Not beside the log-in test: the log-in dialog's boxes use the default font, which is never
@@ -308,6 +359,7 @@ namespace NordeNo.Tests
         public void Job10_PartialPaymentCreditSaleAndCashCloseFromTheRibbon()
         {
             var f = Ac();
+            long baglantilar = Baglantilar();
             Barkod(f, "+T931");
             Barkod(f, "ayran");
             string bos = null;
@@ -322,6 +374,30 @@ namespace NordeNo.Tests
             var fisler = Satirlar("SELECT GENEL_TOPLAM, (SELECT COUNT(*) FROM CARI_HESAP_ISLEM c WHERE c.CARI_ID=931 AND c.ISLEM_TURU='Nakit' AND c.BELGE_NO=f.SATIS_FISI_ID) FROM PERAKENDE_SATIS_FISLERI f WHERE CARI_ID=931 ORDER BY SATIS_FISI_ID");
             Assert.Equal(new[] { 10d, 5, 10 }, fisler.Select(r => (double)r[0]));
             Assert.Equal(new[] { 1, 0, 1 }, fisler.Select(r => Convert.ToInt32(r[1])));
+            Assert.InRange(Baglantilar(), 0, baglantilar + 1);  // each save gives its connection back
+        }
+
+        static long Baglantilar() { return Convert.ToInt64(Deger("SELECT COUNT(*) FROM MON$ATTACHMENTS")); }
+
+        /// <summary>Another register writes the account row id that this sale's last row takes, so the save fails.</summary>
+        [Fact]
+        public void SaleThatCannotBeWrittenLeavesNoPaymentRows()
+        {
+            var f = Ac();
+            Barkod(f, "+T931");
+            Barkod(f, "ayran");
+            using (var c = Ui.Db())
+            {
+                var t = c.BeginTransaction();
+                int id = Convert.ToInt32(Deger("SELECT MAX(ISLEM_ID) FROM CARI_HESAP_ISLEM")) + 3;   // after the sale and cash rows
+                new FirebirdSql.Data.FirebirdClient.FbCommand("INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,ISLEM_TURU) VALUES (" + id + ",931,'Diğer Kasa')", c, t).ExecuteNonQuery();
+                var diger = new Thread(() => { Thread.Sleep(500); t.Commit(); });
+                diger.Start();
+                Ui.Get<DevExpress.XtraBars.BarItem>(f, "btnNakitKapat").PerformClick();
+                diger.Join();
+            }
+            Assert.Empty(Satirlar("SELECT * FROM PERAKENDE_SATIS_FISLERI WHERE CARI_ID=931"));
+            Assert.Equal(new object[] { "Diğer Kasa" }, Satirlar("SELECT ISLEM_TURU FROM CARI_HESAP_ISLEM WHERE CARI_ID=931").Select(r => r[0]));
         }
 
         [Fact]
@@ -334,11 +410,13 @@ namespace NordeNo.Tests
             var fatura = Satirlar("SELECT FATURA_ID, FATURA_TURU, GENEL_TOPLAM FROM FATURALAR WHERE CARI_ID=931").Single();
             Assert.Equal("Gider Pusulası Faturası", fatura[1]);
             Assert.Equal(10d, (double)fatura[2], 6);
-            var stok = Satirlar("SELECT STOK_ID, GIRIS_CIKIS, MIKTAR FROM STOK_ISLEM WHERE CARI_ID=931").Single();
-            Assert.Equal(new object[] { 2, "GİRİŞ", 1d }, stok);
-            var cari = Satirlar("SELECT ISLEM_TURU, BORC, ALACAK FROM CARI_HESAP_ISLEM WHERE BELGE_NO='" + fatura[0] + "' AND CARI_ID IN (0,931) AND ISLEM_ID>=(SELECT MIN(ISLEM_ID) FROM CARI_HESAP_ISLEM WHERE CARI_ID=931) ORDER BY ISLEM_ID");
+            var stok = Satirlar("SELECT STOK_ID, GIRIS_CIKIS, MIKTAR, BIRIM_FIYATI, CARI_ISLEM_ID FROM STOK_ISLEM WHERE CARI_ID=931").Single();
+            Assert.Equal(new object[] { 2, "GİRİŞ", 1d }, stok.Take(3));
+            Assert.Equal(10, (double)stok[3], 6);
+            var cari = Satirlar("SELECT ISLEM_TURU, BORC, ALACAK, ISLEM_ID FROM CARI_HESAP_ISLEM WHERE BELGE_NO='" + fatura[0] + "' AND CARI_ID IN (0,931) AND ISLEM_ID>=(SELECT MIN(ISLEM_ID) FROM CARI_HESAP_ISLEM WHERE CARI_ID=931) ORDER BY ISLEM_ID");
             Assert.Equal(new[] { "Perakende Satış Fişi İADE", "Nakit", "Kasa Dekontu" }, cari.Select(c => (string)c[0]));
             Assert.Equal(new[] { 0d, 10, 10 }, cari.Select(c => (double)c[2]));
+            Assert.Equal(cari[0][3], stok[4]);
             Assert.Empty(Satir(f));
         }
 
@@ -346,9 +424,17 @@ namespace NordeNo.Tests
         public void Job12_HoldSaleOpensAWindowAndTheListShowsHiddenOnes()
         {
             var f = Ac();
+            Barkod(f, "+T931");
+            Barkod(f, "ayran");
             Ui.Click(f, "btnSatisBeklet");
             var ikinci = Application.OpenForms.OfType<Form1>().Last();
             Assert.NotSame(f, ikinci);
+            Assert.All(Ui.Get<DevExpress.XtraTab.XtraTabControl>(ikinci, "xtraTabControl1").TabPages.Cast<TabPage>(), p => Assert.True(p.AutoScroll));
+            Barkod(ikinci, "8690000000011");
+            Ui.Click(f, "btnVeresiye");                         // the held sale is finished: its own line and total
+            Assert.Equal(10d, (double)Deger("SELECT GENEL_TOPLAM FROM PERAKENDE_SATIS_FISLERI WHERE CARI_ID=931"), 6);
+            Assert.Equal(2, Convert.ToInt32(Deger("SELECT STOK_ID FROM STOK_ISLEM WHERE CARI_ID=931")));
+            Assert.Equal(5, ikinci.psatis.geneltoplam, 6);
             Ui.Click(f, "btnCikis");
             Assert.False(f.Visible);
             List<string> liste = null;
@@ -378,7 +464,7 @@ namespace NordeNo.Tests
                 Ui.Click(d, "btnSec");
             });
             Ui.Click(f, "btnMusteriSec");
-            Assert.Equal(931, Form1.psatis.cari_id);
+            Assert.Equal(931, f.psatis.cari_id);
             Assert.Equal("Sn: Test Müşteri Bakiye:" + (-40).ToString("C") + " (B)", Metin(f, "lblMusteriBilgileri"));
         }
 
@@ -394,6 +480,12 @@ namespace NordeNo.Tests
             Bekle(800);
             var tablo = Ui.Get<Control>(panel, "lstUrunler").Controls.OfType<DataGridView>().Single();
             Assert.Equal(2, tablo.Rows.Count);
+            Assert.Equal(15.ToString("C"), Ui.Get<TextEdit>(panel, "txtGosterge").Text);
+            panel.hesapla();                                    // each tick builds the lines anew
+            Assert.Equal(2, Ui.Get<PerakendeSatis>(panel, "psatis").urunler.Count);
+            Ui.Get<BindingSource>(f, "bindingSource1").Add(new PerakendeSatisDetay());
+            Bekle(800);
+            Assert.Equal(2, Satir(f).Count);
             Assert.Equal(15.ToString("C"), Ui.Get<TextEdit>(panel, "txtGosterge").Text);
             frmOdeme.pustu = "P. Üstü " + 5.ToString("C");
             Bekle(800);
@@ -466,7 +558,7 @@ namespace NordeNo.Tests
             var g = Ac_KeepSaved();
             Assert.Equal("Ayran", Satir(g).Single().urunadi);
             Assert.Equal(2, Satir(g).Single().miktar);
-            Assert.Equal(20, Form1.psatis.geneltoplam, 6);
+            Assert.Equal(20, g.psatis.geneltoplam, 6);
         }
 
         Form1 Ac_KeepSaved()
