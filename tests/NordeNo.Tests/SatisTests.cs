@@ -389,8 +389,10 @@ namespace NordeNo.Tests
             using (var c = Ui.Db())
             {
                 var t = c.BeginTransaction();
-                int id = Convert.ToInt32(Deger("SELECT MAX(ISLEM_ID) FROM CARI_HESAP_ISLEM")) + 3;   // after the sale and cash rows
-                new FirebirdSql.Data.FirebirdClient.FbCommand("INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,ISLEM_TURU) VALUES (" + id + ",931,'Diğer Kasa')", c, t).ExecuteNonQuery();
+                int id = Convert.ToInt32(Deger("SELECT COALESCE(MAX(ISLEM_ID), 0) FROM CARI_HESAP_ISLEM")) + 3;   // after the sale and cash rows
+                var diger_kasa = new FirebirdSql.Data.FirebirdClient.FbCommand("INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,ISLEM_TURU) VALUES (@id,931,'Diğer Kasa')", c, t);
+                diger_kasa.Parameters.AddWithValue("@id", id);
+                diger_kasa.ExecuteNonQuery();
                 var diger = new Thread(() => { Thread.Sleep(500); t.Commit(); });
                 diger.Start();
                 Ui.Get<DevExpress.XtraBars.BarItem>(f, "btnNakitKapat").PerformClick();
