@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Installs what the program needs (Mono, Xvfb, Firebird 3), starts Firebird and creates the database
-# from 001_NordeNo/db when it is missing; with --fresh it creates it anew. Run as root.
+# from db/ when it is missing; with --fresh it creates it anew. Run as root.
 set -euo pipefail
 top=$(cd "$(dirname "$0")/.." && pwd)
 need=""
@@ -27,6 +27,6 @@ if [ "${1:-}" = "--fresh" ] || [ ! -e "$db" ]; then
   pw=masterkey
   create() { printf "create database 'localhost:%s' user 'SYSDBA' password '%s';\n" "$db" "$pw" | isql-fb -q; }
   create 2>/dev/null || { pw=$ISC_PASSWORD; create; }
-  { echo "alter user sysdba password 'masterkey'; commit;"; cat "$top/001_NordeNo/db/veritabani.sql" "$top/001_NordeNo/db/ornek_veri.sql"; } |
+  { echo "alter user sysdba password 'masterkey'; commit;"; cat "$top/db/veritabani.sql" "$top/db/ornek_veri.sql"; } |
     isql-fb -q -b -user sysdba -password "$pw" "localhost:$db"
 fi
