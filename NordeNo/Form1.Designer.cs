@@ -1,531 +1,792 @@
-namespace NordeNo {
-    /// <summary>
-    ///Represents the main application window.
-    ///</summary>
-    public partial class Form1 : DevExpress.XtraBars.Ribbon.RibbonForm {
-        
-        private void InitializeComponentPart3()
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraSpreadsheet;
+using FirebirdSql.Data.FirebirdClient;
+using System.Data.SqlClient;
+using System.Resources;
+using PCPOSOKC;
+using System.Drawing.Printing;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraSplashScreen;
+using FastReport;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.Utils;
+
+namespace NordeNo
+{
+    public partial class Form1 : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+
+        /// <summary>
+        /// Creates every control and suspends layout first; the Initialize methods it calls last
+        /// finish setup. Ribbon item Ids stay below MaxItemId 346.
+        /// </summary>
+        private void InitializeComponent()
         {
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup1 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem1 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem2 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem3 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem4 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem5 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem6 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem7 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup2 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem8 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem9 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem10 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem11 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem12 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem13 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem14 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem15 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem16 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem17 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem18 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup3 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem19 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem20 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem21 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem22 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem23 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem24 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem25 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem26 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem27 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup4 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem28 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem29 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem30 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem31 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem32 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem33 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem34 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem35 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem36 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup5 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem37 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem38 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem39 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem40 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup6 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem41 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem42 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem43 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem44 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup7 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem45 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem46 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem47 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem48 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem49 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup8 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem50 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem51 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup9 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem52 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem53 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem54 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem spreadsheetCommandGalleryItem55 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItem();
-            DevExpress.XtraBars.Ribbon.GalleryItem [] galleryItemArray;
-            DevExpress.XtraBars.Ribbon.GalleryItemGroup [] galleryItemGroupArray;
-			spreadsheetCommandGalleryItemGroup1.Caption = "Legend";
-			spreadsheetCommandGalleryItemGroup1.CommandName = "ChartLegendCommandGroup";
-			spreadsheetCommandGalleryItem1.Caption = "None";
-			spreadsheetCommandGalleryItem1.CommandName = "ChartLegendNone";
-			spreadsheetCommandGalleryItem1.Description = "Turn off Legend";
-			spreadsheetCommandGalleryItem1.Hint = "Turn off Legend";
-			spreadsheetCommandGalleryItem2.Caption = "Show Legend at Right";
-			spreadsheetCommandGalleryItem2.CommandName = "ChartLegendAtRight";
-			spreadsheetCommandGalleryItem2.Description = "Show Legend and align right";
-			spreadsheetCommandGalleryItem2.Hint = "Show Legend and align right";
-			spreadsheetCommandGalleryItem3.Caption = "Show Legend at Top";
-			spreadsheetCommandGalleryItem3.CommandName = "ChartLegendAtTop";
-			spreadsheetCommandGalleryItem3.Description = "Show Legend and align top";
-			spreadsheetCommandGalleryItem3.Hint = "Show Legend and align top";
-			spreadsheetCommandGalleryItem4.Caption = "Show Legend at Left";
-			spreadsheetCommandGalleryItem4.CommandName = "ChartLegendAtLeft";
-			spreadsheetCommandGalleryItem4.Description = "Show Legend and align left";
-			spreadsheetCommandGalleryItem4.Hint = "Show Legend and align left";
-			spreadsheetCommandGalleryItem5.Caption = "Show Legend at Bottom";
-			spreadsheetCommandGalleryItem5.CommandName = "ChartLegendAtBottom";
-			spreadsheetCommandGalleryItem5.Description = "Show Legend and align bottom";
-			spreadsheetCommandGalleryItem5.Hint = "Show Legend and align bottom";
-			spreadsheetCommandGalleryItem6.Caption = "Overlay Legend at Right";
-			spreadsheetCommandGalleryItem6.CommandName = "ChartLegendOverlayAtRight";
-			spreadsheetCommandGalleryItem6.Description = "Show Legend at right of the chart without resizing";
-			spreadsheetCommandGalleryItem6.Hint = "Show Legend at right of the chart without resizing";
-			spreadsheetCommandGalleryItem7.Caption = "Overlay Legend at Left";
-			spreadsheetCommandGalleryItem7.CommandName = "ChartLegendOverlayAtLeft";
-			spreadsheetCommandGalleryItem7.Description = "Show Legend at left of the chart without resizing";
-			spreadsheetCommandGalleryItem7.Hint = "Show Legend at left of the chart without resizing";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection56 = spreadsheetCommandGalleryItemGroup1.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem1,
-									spreadsheetCommandGalleryItem2,
-									spreadsheetCommandGalleryItem3,
-									spreadsheetCommandGalleryItem4,
-									spreadsheetCommandGalleryItem5,
-									spreadsheetCommandGalleryItem6,
-									spreadsheetCommandGalleryItem7};
-			galleryItemCollection56.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown4
+            components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            splitContainerControl = new DevExpress.XtraEditors.SplitContainerControl();
+            webBrowser1 = new System.Windows.Forms.WebBrowser();
+            pnlButonlar = new DevExpress.XtraEditors.PanelControl();
+            btnVeresiye = new DevExpress.XtraEditors.SimpleButton();
+            btnSmsGonder = new DevExpress.XtraEditors.SimpleButton();
+            btnTahsilat = new DevExpress.XtraEditors.SimpleButton();
+            btnRapor = new DevExpress.XtraEditors.SimpleButton();
+            btnCikis = new DevExpress.XtraEditors.SimpleButton();
+            btnSatisEkranlari = new DevExpress.XtraEditors.SimpleButton();
+            btnUrunSil = new DevExpress.XtraEditors.SimpleButton();
+            btnSatisElemani = new DevExpress.XtraEditors.SimpleButton();
+            btnMiktar = new DevExpress.XtraEditors.SimpleButton();
+            btnFiyatGor = new DevExpress.XtraEditors.SimpleButton();
+            btnSatisBeklet = new DevExpress.XtraEditors.SimpleButton();
+            btnFormuTemizle = new DevExpress.XtraEditors.SimpleButton();
+            btnUruniade = new DevExpress.XtraEditors.SimpleButton();
+            btnParcaliOdeme = new DevExpress.XtraEditors.SimpleButton();
+            btnSatisBitir = new DevExpress.XtraEditors.SimpleButton();
+            pnliskonto = new DevExpress.XtraEditors.PanelControl();
+            txtIskontoOrani = new DevExpress.XtraEditors.TextEdit();
+            ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            appMenu = new DevExpress.XtraBars.Ribbon.ApplicationMenu(components);
+            popupControlContainer2 = new DevExpress.XtraBars.PopupControlContainer(components);
+            buttonEdit = new DevExpress.XtraEditors.ButtonEdit();
+            iExit = new DevExpress.XtraBars.BarButtonItem();
+            popupControlContainer1 = new DevExpress.XtraBars.PopupControlContainer(components);
+            someLabelControl2 = new DevExpress.XtraEditors.LabelControl();
+            someLabelControl1 = new DevExpress.XtraEditors.LabelControl();
+            ribbonImageCollection = new DevExpress.Utils.ImageCollection(components);
+            iHelp = new DevExpress.XtraBars.BarButtonItem();
+            iAbout = new DevExpress.XtraBars.BarButtonItem();
+            siStatus = new DevExpress.XtraBars.BarStaticItem();
+            btnIkinciEkran = new DevExpress.XtraBars.BarStaticItem();
+            rgbiSkins = new DevExpress.XtraBars.RibbonGalleryBarItem();
+            barButtonGroup1 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup2 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup3 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup4 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup5 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup6 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup7 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup8 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup9 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonGroup10 = new DevExpress.XtraBars.BarButtonGroup();
+            barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+            barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            skinRibbonGalleryBarItem1 = new DevExpress.XtraBars.SkinRibbonGalleryBarItem();
+            skinRibbonGalleryBarItem2 = new DevExpress.XtraBars.SkinRibbonGalleryBarItem();
+            btnMusteriPaneli = new DevExpress.XtraBars.BarButtonItem();
+            barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
+            btnSatisBeklet2 = new DevExpress.XtraBars.BarButtonItem();
+            btnNakitKapat = new DevExpress.XtraBars.BarButtonItem();
+            btnKrediKartıKapat = new DevExpress.XtraBars.BarButtonItem();
+            ribbonImageCollectionLarge = new DevExpress.Utils.ImageCollection(components);
+            ribbonPage3 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            repositoryItemFontEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
+            repositoryItemSpreadsheetFontSizeEdit1 = new DevExpress.XtraSpreadsheet.Design.RepositoryItemSpreadsheetFontSizeEdit();
+            repositoryItemPopupGalleryEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemPopupGalleryEdit();
+            repositoryItemImageEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemImageEdit();
+            labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            btnIskonto = new DevExpress.XtraEditors.SimpleButton();
+            pnlBarkod = new DevExpress.XtraEditors.PanelControl();
+            txtBarkod = new System.Windows.Forms.TextBox();
+            pictureBox3 = new System.Windows.Forms.PictureBox();
+            label1 = new System.Windows.Forms.Label();
+            pnlgosterge = new DevExpress.XtraEditors.PanelControl();
+            txtGtoplam = new DevExpress.XtraEditors.TextEdit();
+            labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            txtkdvtutar = new DevExpress.XtraEditors.TextEdit();
+            labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            txtIskonto = new DevExpress.XtraEditors.TextEdit();
+            labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            txtAraToplam = new DevExpress.XtraEditors.TextEdit();
+            labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            txtGosterge = new DevExpress.XtraEditors.TextEdit();
+            pictureBox2 = new System.Windows.Forms.PictureBox();
+            pnlMusteri = new DevExpress.XtraEditors.PanelControl();
+            btnMusteriSec = new DevExpress.XtraEditors.SimpleButton();
+            lblMusteriBilgileri = new System.Windows.Forms.Label();
+            lblMusteri = new System.Windows.Forms.Label();
+            pictureBox1 = new System.Windows.Forms.PictureBox();
+            panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            pnlKategoriler = new DevExpress.XtraEditors.PanelControl();
+            xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
+            lstUrunler = new DevExpress.XtraGrid.GridControl();
+            lsturunlergrid = new DevExpress.XtraGrid.Views.Grid.GridView();
+            colstokid = new DevExpress.XtraGrid.Columns.GridColumn();
+            colurunadi = new DevExpress.XtraGrid.Columns.GridColumn();
+            colkdv = new DevExpress.XtraGrid.Columns.GridColumn();
+            colbirim = new DevExpress.XtraGrid.Columns.GridColumn();
+            colmiktar = new DevExpress.XtraGrid.Columns.GridColumn();
+            colbirimfiyat = new DevExpress.XtraGrid.Columns.GridColumn();
+            coltoplam = new DevExpress.XtraGrid.Columns.GridColumn();
+            colisk1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            colisk2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            colisk3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            barkod = new DevExpress.XtraGrid.Columns.GridColumn();
+            navbarImageCollectionLarge = new DevExpress.Utils.ImageCollection(components);
+            navbarImageCollection = new DevExpress.Utils.ImageCollection(components);
+            commandBarGalleryDropDown1 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown2 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown3 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown4 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown5 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown6 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown7 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown8 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown9 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown10 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown11 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown12 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown13 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown14 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown15 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown16 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown17 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown18 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown19 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown20 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown21 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown22 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown23 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            commandBarGalleryDropDown24 = new DevExpress.XtraBars.Commands.CommandBarGalleryDropDown(components);
+            bindingSource1 = new System.Windows.Forms.BindingSource(components);
+            rbnSatis = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            yukleniyor = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(frmBeklet), true, true);
+            barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
+            barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
+            barButtonItem6 = new DevExpress.XtraBars.BarButtonItem();
+            ((System.ComponentModel.ISupportInitialize)splitContainerControl).BeginInit();
+            splitContainerControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pnlButonlar).BeginInit();
+            pnlButonlar.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pnliskonto).BeginInit();
+            pnliskonto.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txtIskontoOrani.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)ribbonControl).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)appMenu).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)popupControlContainer2).BeginInit();
+            popupControlContainer2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)buttonEdit.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)popupControlContainer1).BeginInit();
+            popupControlContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)ribbonImageCollection).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)ribbonImageCollectionLarge).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)repositoryItemTextEdit1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)repositoryItemFontEdit1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)repositoryItemSpreadsheetFontSizeEdit1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)repositoryItemPopupGalleryEdit1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)repositoryItemImageEdit1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pnlBarkod).BeginInit();
+            pnlBarkod.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pictureBox3).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pnlgosterge).BeginInit();
+            pnlgosterge.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txtGtoplam.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txtkdvtutar.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txtIskonto.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txtAraToplam.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txtGosterge.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pictureBox2).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pnlMusteri).BeginInit();
+            pnlMusteri.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl1).BeginInit();
+            panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pnlKategoriler).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)xtraTabControl1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)lstUrunler).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)lsturunlergrid).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)navbarImageCollectionLarge).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)navbarImageCollection).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown2).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown3).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown4).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown5).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown6).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown7).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown8).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown9).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown10).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown11).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown12).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown13).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown14).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown15).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown16).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown17).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown18).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown19).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown20).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown21).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown22).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown23).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)commandBarGalleryDropDown24).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)bindingSource1).BeginInit();
+            SuspendLayout();
+
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection4 = this.commandBarGalleryDropDown4.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup1};
-			galleryItemGroupCollection4.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown4.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown4.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown4.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown4.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown4.Name = "commandBarGalleryDropDown4";
-            this.commandBarGalleryDropDown4.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown5.Gallery.AllowFilter = false;
-			this.commandBarGalleryDropDown5.Gallery.AutoSize = DevExpress.XtraBars.Ribbon.GallerySizeMode.Both;
-			spreadsheetCommandGalleryItemGroup2.Caption = "Data Labels";
-			spreadsheetCommandGalleryItemGroup2.CommandName = "ChartDataLabelsCommandGroup";
-			spreadsheetCommandGalleryItem8.Caption = "None";
-			spreadsheetCommandGalleryItem8.CommandName = "ChartDataLabelsNone";
-			spreadsheetCommandGalleryItem8.Description = "Turn off Data Labels for selection";
-			spreadsheetCommandGalleryItem8.Hint = "Turn off Data Labels for selection";
-			spreadsheetCommandGalleryItem9.Caption = "Show";
-			spreadsheetCommandGalleryItem9.CommandName = "ChartDataLabelsDefault";
-			spreadsheetCommandGalleryItem9.Description = "Turn on Data Labels for selection";
-			spreadsheetCommandGalleryItem9.Hint = "Turn on Data Labels for selection";
-			spreadsheetCommandGalleryItem10.Caption = "Center";
-			spreadsheetCommandGalleryItem10.CommandName = "ChartDataLabelsCenter";
-			spreadsheetCommandGalleryItem10.Description = "Display Data Labels and position centered on the data point(s)";
-			spreadsheetCommandGalleryItem10.Hint = "Display Data Labels and position centered on the data point(s)";
-			spreadsheetCommandGalleryItem11.Caption = "Inside End";
-			spreadsheetCommandGalleryItem11.CommandName = "ChartDataLabelsInsideEnd";
-			spreadsheetCommandGalleryItem11.Description = "Display Data Labels and position inside the end of data point(s)";
-			spreadsheetCommandGalleryItem11.Hint = "Display Data Labels and position inside the end of data point(s)";
-			spreadsheetCommandGalleryItem12.Caption = "Inside Base";
-			spreadsheetCommandGalleryItem12.CommandName = "ChartDataLabelsInsideBase";
-			spreadsheetCommandGalleryItem12.Description = "Display Data Labels and position inside the base of data point(s)";
-			spreadsheetCommandGalleryItem12.Hint = "Display Data Labels and position inside the base of data point(s)";
-			spreadsheetCommandGalleryItem13.Caption = "Outside End";
-			spreadsheetCommandGalleryItem13.CommandName = "ChartDataLabelsOutsideEnd";
-			spreadsheetCommandGalleryItem13.Description = "Display Data Labels and position outside the end of data point(s)";
-			spreadsheetCommandGalleryItem13.Hint = "Display Data Labels and position outside the end of data point(s)";
-			spreadsheetCommandGalleryItem14.Caption = "Best Fit";
-			spreadsheetCommandGalleryItem14.CommandName = "ChartDataLabelsBestFit";
-			spreadsheetCommandGalleryItem14.Description = "Display Data Labels and position with Best Fit";
-			spreadsheetCommandGalleryItem14.Hint = "Display Data Labels and position with Best Fit";
-			spreadsheetCommandGalleryItem15.Caption = "Left";
-			spreadsheetCommandGalleryItem15.CommandName = "ChartDataLabelsLeft";
-			spreadsheetCommandGalleryItem15.Description = "Display Data Labels and position left of the data point(s)";
-			spreadsheetCommandGalleryItem15.Hint = "Display Data Labels and position left of the data point(s)";
-			spreadsheetCommandGalleryItem16.Caption = "Right";
-			spreadsheetCommandGalleryItem16.CommandName = "ChartDataLabelsRight";
-			spreadsheetCommandGalleryItem16.Description = "Display Data Labels and position right of the data point(s)";
-			spreadsheetCommandGalleryItem16.Hint = "Display Data Labels and position right of the data point(s)";
-			spreadsheetCommandGalleryItem17.Caption = "Above";
-			spreadsheetCommandGalleryItem17.CommandName = "ChartDataLabelsAbove";
-			spreadsheetCommandGalleryItem17.Description = "Display Data Labels and position above data point(s)";
-			spreadsheetCommandGalleryItem17.Hint = "Display Data Labels and position above data point(s)";
-			spreadsheetCommandGalleryItem18.Caption = "Below";
-			spreadsheetCommandGalleryItem18.CommandName = "ChartDataLabelsBelow";
-			spreadsheetCommandGalleryItem18.Description = "Display Data Labels and position below data point(s)";
-			spreadsheetCommandGalleryItem18.Hint = "Display Data Labels and position below data point(s)";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection57 = spreadsheetCommandGalleryItemGroup2.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem8,
-									spreadsheetCommandGalleryItem9,
-									spreadsheetCommandGalleryItem10,
-									spreadsheetCommandGalleryItem11,
-									spreadsheetCommandGalleryItem12,
-									spreadsheetCommandGalleryItem13,
-									spreadsheetCommandGalleryItem14,
-									spreadsheetCommandGalleryItem15,
-									spreadsheetCommandGalleryItem16,
-									spreadsheetCommandGalleryItem17,
-									spreadsheetCommandGalleryItem18};
-			galleryItemCollection57.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown5
+            // splitContainerControl
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection5 = this.commandBarGalleryDropDown5.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup2};
-			galleryItemGroupCollection5.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown5.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown5.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown5.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown5.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown5.Name = "commandBarGalleryDropDown5";
-            this.commandBarGalleryDropDown5.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown6.Gallery.AllowFilter = false;
-			this.commandBarGalleryDropDown6.Gallery.AutoSize = DevExpress.XtraBars.Ribbon.GallerySizeMode.Both;
-			spreadsheetCommandGalleryItemGroup3.Caption = "Primary Horizontal Axis";
-			spreadsheetCommandGalleryItemGroup3.CommandName = "ChartPrimaryHorizontalAxisCommandGroup";
-			spreadsheetCommandGalleryItem19.Caption = "None";
-			spreadsheetCommandGalleryItem19.CommandName = "ChartHidePrimaryHorizontalAxis";
-			spreadsheetCommandGalleryItem19.Description = "Do not display axis.";
-			spreadsheetCommandGalleryItem19.Hint = "Do not display axis.";
-			spreadsheetCommandGalleryItem20.Caption = "Show Left to Right Axis";
-			spreadsheetCommandGalleryItem20.CommandName = "ChartPrimaryHorizontalAxisLeftToRight";
-			spreadsheetCommandGalleryItem20.Description = "Display Axis Left to Right with Labels";
-			spreadsheetCommandGalleryItem20.Hint = "Display Axis Left to Right with Labels";
-			spreadsheetCommandGalleryItem21.Caption = "Show Axis without Labeling";
-			spreadsheetCommandGalleryItem21.CommandName = "ChartPrimaryHorizontalAxisHideLabels";
-			spreadsheetCommandGalleryItem21.Description = "Display Axis without labels or tick marks";
-			spreadsheetCommandGalleryItem21.Hint = "Display Axis without labels or tick marks";
-			spreadsheetCommandGalleryItem22.Caption = "Show Right to Left Axis";
-			spreadsheetCommandGalleryItem22.CommandName = "ChartPrimaryHorizontalAxisRightToLeft";
-			spreadsheetCommandGalleryItem22.Description = "Display Axis Right to Left with Labels";
-			spreadsheetCommandGalleryItem22.Hint = "Display Axis Right to Left with Labels";
-			spreadsheetCommandGalleryItem23.Caption = "Show Default Axis";
-			spreadsheetCommandGalleryItem23.CommandName = "ChartPrimaryHorizontalAxisDefault";
-			spreadsheetCommandGalleryItem23.Description = "Display Axis with default order and labels";
-			spreadsheetCommandGalleryItem23.Hint = "Display Axis with default order and labels";
-			spreadsheetCommandGalleryItem24.Caption = "Show Axis in Thousands";
-			spreadsheetCommandGalleryItem24.CommandName = "ChartPrimaryHorizontalAxisScaleThousands";
-			spreadsheetCommandGalleryItem24.Description = "Display Axis with numbers represented in Thousands";
-			spreadsheetCommandGalleryItem24.Hint = "Display Axis with numbers represented in Thousands";
-			spreadsheetCommandGalleryItem25.Caption = "Show Axis in Millions";
-			spreadsheetCommandGalleryItem25.CommandName = "ChartPrimaryHorizontalAxisScaleMillions";
-			spreadsheetCommandGalleryItem25.Description = "Display Axis with numbers represented in Millions";
-			spreadsheetCommandGalleryItem25.Hint = "Display Axis with numbers represented in Millions";
-			spreadsheetCommandGalleryItem26.Caption = "Show Axis in Billions";
-			spreadsheetCommandGalleryItem26.CommandName = "ChartPrimaryHorizontalAxisScaleBillions";
-			spreadsheetCommandGalleryItem26.Description = "Display Axis with numbers represented in Billions";
-			spreadsheetCommandGalleryItem26.Hint = "Display Axis with numbers represented in Billions";
-			spreadsheetCommandGalleryItem27.Caption = "Show Axis in Log Scale";
-			spreadsheetCommandGalleryItem27.CommandName = "ChartPrimaryHorizontalAxisScaleLogarithm";
-			spreadsheetCommandGalleryItem27.Description = "Display Axis using a log 10 base scale";
-			spreadsheetCommandGalleryItem27.Hint = "Display Axis using a log 10 base scale";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection58 = spreadsheetCommandGalleryItemGroup3.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem19,
-									spreadsheetCommandGalleryItem20,
-									spreadsheetCommandGalleryItem21,
-									spreadsheetCommandGalleryItem22,
-									spreadsheetCommandGalleryItem23,
-									spreadsheetCommandGalleryItem24,
-									spreadsheetCommandGalleryItem25,
-									spreadsheetCommandGalleryItem26,
-									spreadsheetCommandGalleryItem27};
-			galleryItemCollection58.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown6
+            splitContainerControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            splitContainerControl.Location = new System.Drawing.Point(0, 155);
+            splitContainerControl.Name = "splitContainerControl";
+            splitContainerControl.Padding = new System.Windows.Forms.Padding(6);
+            splitContainerControl.Panel1.Text = "Panel1";
+            splitContainerControl.Panel2.Controls.Add(webBrowser1);
+            splitContainerControl.Panel2.Controls.Add(pnlButonlar);
+            splitContainerControl.Panel2.Controls.Add(pnliskonto);
+            splitContainerControl.Panel2.Controls.Add(pnlBarkod);
+            splitContainerControl.Panel2.Controls.Add(pnlgosterge);
+            splitContainerControl.Panel2.Controls.Add(pnlMusteri);
+            splitContainerControl.Panel2.Controls.Add(panelControl1);
+            splitContainerControl.Panel2.Controls.Add(lstUrunler);
+            splitContainerControl.Panel2.Text = "Panel2";
+            splitContainerControl.Size = new System.Drawing.Size(1302, 767);
+            splitContainerControl.SplitterPosition = 0;
+            splitContainerControl.TabIndex = 0;
+            splitContainerControl.Text = "splitContainerControl1";
+            splitContainerControl.Paint += new System.Windows.Forms.PaintEventHandler(splitContainerControl_Paint);
+            //
+            // webBrowser1
+            //
+            webBrowser1.Location = new System.Drawing.Point(453, 453);
+            webBrowser1.MinimumSize = new System.Drawing.Size(20, 20);
+            webBrowser1.Name = "webBrowser1";
+            webBrowser1.Size = new System.Drawing.Size(61, 30);
+            webBrowser1.TabIndex = 6;
+            webBrowser1.Visible = false;
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection6 = this.commandBarGalleryDropDown6.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup3};
-			galleryItemGroupCollection6.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown6.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown6.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown6.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown6.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown6.Name = "commandBarGalleryDropDown6";
-            this.commandBarGalleryDropDown6.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown7.Gallery.AllowFilter = false;
-			this.commandBarGalleryDropDown7.Gallery.AutoSize = DevExpress.XtraBars.Ribbon.GallerySizeMode.Both;
-			spreadsheetCommandGalleryItemGroup4.Caption = "Primary Vertical Axis";
-			spreadsheetCommandGalleryItemGroup4.CommandName = "ChartPrimaryVerticalAxisCommandGroup";
-			spreadsheetCommandGalleryItem28.Caption = "None";
-			spreadsheetCommandGalleryItem28.CommandName = "ChartHidePrimaryVerticalAxis";
-			spreadsheetCommandGalleryItem28.Description = "Do not display axis.";
-			spreadsheetCommandGalleryItem28.Hint = "Do not display axis.";
-			spreadsheetCommandGalleryItem29.Caption = "Show Left to Right Axis";
-			spreadsheetCommandGalleryItem29.CommandName = "ChartPrimaryVerticalAxisLeftToRight";
-			spreadsheetCommandGalleryItem29.Description = "Display Axis Left to Right with Labels";
-			spreadsheetCommandGalleryItem29.Hint = "Display Axis Left to Right with Labels";
-			spreadsheetCommandGalleryItem30.Caption = "Show Axis without Labeling";
-			spreadsheetCommandGalleryItem30.CommandName = "ChartPrimaryVerticalAxisHideLabels";
-			spreadsheetCommandGalleryItem30.Description = "Display Axis without labels or tick marks";
-			spreadsheetCommandGalleryItem30.Hint = "Display Axis without labels or tick marks";
-			spreadsheetCommandGalleryItem31.Caption = "Show Right to Left Axis";
-			spreadsheetCommandGalleryItem31.CommandName = "ChartPrimaryVerticalAxisRightToLeft";
-			spreadsheetCommandGalleryItem31.Description = "Display Axis Right to Left with Labels";
-			spreadsheetCommandGalleryItem31.Hint = "Display Axis Right to Left with Labels";
-			spreadsheetCommandGalleryItem32.Caption = "Show Default Axis";
-			spreadsheetCommandGalleryItem32.CommandName = "ChartPrimaryVerticalAxisDefault";
-			spreadsheetCommandGalleryItem32.Description = "Display Axis with default order and labels";
-			spreadsheetCommandGalleryItem32.Hint = "Display Axis with default order and labels";
-			spreadsheetCommandGalleryItem33.Caption = "Show Axis in Thousands";
-			spreadsheetCommandGalleryItem33.CommandName = "ChartPrimaryVerticalAxisScaleThousands";
-			spreadsheetCommandGalleryItem33.Description = "Display Axis with numbers represented in Thousands";
-			spreadsheetCommandGalleryItem33.Hint = "Display Axis with numbers represented in Thousands";
-			spreadsheetCommandGalleryItem34.Caption = "Show Axis in Millions";
-			spreadsheetCommandGalleryItem34.CommandName = "ChartPrimaryVerticalAxisScaleMillions";
-			spreadsheetCommandGalleryItem34.Description = "Display Axis with numbers represented in Millions";
-			spreadsheetCommandGalleryItem34.Hint = "Display Axis with numbers represented in Millions";
-			spreadsheetCommandGalleryItem35.Caption = "Show Axis in Billions";
-			spreadsheetCommandGalleryItem35.CommandName = "ChartPrimaryVerticalAxisScaleBillions";
-			spreadsheetCommandGalleryItem35.Description = "Display Axis with numbers represented in Billions";
-			spreadsheetCommandGalleryItem35.Hint = "Display Axis with numbers represented in Billions";
-			spreadsheetCommandGalleryItem36.Caption = "Show Axis in Log Scale";
-			spreadsheetCommandGalleryItem36.CommandName = "ChartPrimaryVerticalAxisScaleLogarithm";
-			spreadsheetCommandGalleryItem36.Description = "Display Axis using a log 10 base scale";
-			spreadsheetCommandGalleryItem36.Hint = "Display Axis using a log 10 base scale";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection59 = spreadsheetCommandGalleryItemGroup4.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem28,
-									spreadsheetCommandGalleryItem29,
-									spreadsheetCommandGalleryItem30,
-									spreadsheetCommandGalleryItem31,
-									spreadsheetCommandGalleryItem32,
-									spreadsheetCommandGalleryItem33,
-									spreadsheetCommandGalleryItem34,
-									spreadsheetCommandGalleryItem35,
-									spreadsheetCommandGalleryItem36};
-			galleryItemCollection59.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown7
+            // pnlButonlar
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection7 = this.commandBarGalleryDropDown7.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup4};
-			galleryItemGroupCollection7.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown7.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown7.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown7.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown7.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown7.Name = "commandBarGalleryDropDown7";
-            this.commandBarGalleryDropDown7.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown8.Gallery.AllowFilter = false;
-			this.commandBarGalleryDropDown8.Gallery.AutoSize = DevExpress.XtraBars.Ribbon.GallerySizeMode.Both;
-			spreadsheetCommandGalleryItemGroup5.Caption = "Primary Horizontal Gridlines";
-			spreadsheetCommandGalleryItemGroup5.CommandName = "ChartPrimaryHorizontalGridlinesCommandGroup";
-			spreadsheetCommandGalleryItem37.Caption = "None";
-			spreadsheetCommandGalleryItem37.CommandName = "ChartPrimaryHorizontalGridlinesNone";
-			spreadsheetCommandGalleryItem37.Description = "Do not display Horizontal Gridlines";
-			spreadsheetCommandGalleryItem37.Hint = "Do not display Horizontal Gridlines";
-			spreadsheetCommandGalleryItem38.Caption = "Major Gridlines";
-			spreadsheetCommandGalleryItem38.CommandName = "ChartPrimaryHorizontalGridlinesMajor";
-			spreadsheetCommandGalleryItem38.Description = "Display Horizontal Gridlines for Major units";
-			spreadsheetCommandGalleryItem38.Hint = "Display Horizontal Gridlines for Major units";
-			spreadsheetCommandGalleryItem39.Caption = "Minor Gridlines";
-			spreadsheetCommandGalleryItem39.CommandName = "ChartPrimaryHorizontalGridlinesMinor";
-			spreadsheetCommandGalleryItem39.Description = "Display Horizontal Gridlines for Minor units";
-			spreadsheetCommandGalleryItem39.Hint = "Display Horizontal Gridlines for Minor units";
-			spreadsheetCommandGalleryItem40.Caption = "Major & Minor Gridlines";
-			spreadsheetCommandGalleryItem40.CommandName = "ChartPrimaryHorizontalGridlinesMajorAndMinor";
-			spreadsheetCommandGalleryItem40.Description = "Display Horizontal Gridlines for Major and Minor units";
-			spreadsheetCommandGalleryItem40.Hint = "Display Horizontal Gridlines for Major and Minor units";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection60 = spreadsheetCommandGalleryItemGroup5.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem37,
-									spreadsheetCommandGalleryItem38,
-									spreadsheetCommandGalleryItem39,
-									spreadsheetCommandGalleryItem40};
-			galleryItemCollection60.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown8
+            pnlButonlar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            pnlButonlar.Controls.Add(btnVeresiye);
+            pnlButonlar.Controls.Add(btnSmsGonder);
+            pnlButonlar.Controls.Add(btnTahsilat);
+            pnlButonlar.Controls.Add(btnRapor);
+            pnlButonlar.Controls.Add(btnCikis);
+            pnlButonlar.Controls.Add(btnSatisEkranlari);
+            pnlButonlar.Controls.Add(btnUrunSil);
+            pnlButonlar.Controls.Add(btnSatisElemani);
+            pnlButonlar.Controls.Add(btnMiktar);
+            pnlButonlar.Controls.Add(btnFiyatGor);
+            pnlButonlar.Controls.Add(btnSatisBeklet);
+            pnlButonlar.Controls.Add(btnFormuTemizle);
+            pnlButonlar.Controls.Add(btnUruniade);
+            pnlButonlar.Controls.Add(btnParcaliOdeme);
+            pnlButonlar.Controls.Add(btnSatisBitir);
+            pnlButonlar.Location = new System.Drawing.Point(827, 366);
+            pnlButonlar.Name = "pnlButonlar";
+            pnlButonlar.Size = new System.Drawing.Size(455, 386);
+            pnlButonlar.TabIndex = 5;
+            pnlButonlar.SizeChanged += new System.EventHandler(pnlButonlar_SizeChanged);
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection8 = this.commandBarGalleryDropDown8.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup5};
-			galleryItemGroupCollection8.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown8.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown8.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown8.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown8.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown8.Name = "commandBarGalleryDropDown8";
-            this.commandBarGalleryDropDown8.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown9.Gallery.AllowFilter = false;
-			this.commandBarGalleryDropDown9.Gallery.AutoSize = DevExpress.XtraBars.Ribbon.GallerySizeMode.Both;
-			spreadsheetCommandGalleryItemGroup6.Caption = "Primary Vertical Gridlines";
-			spreadsheetCommandGalleryItemGroup6.CommandName = "ChartPrimaryVerticalGridlinesCommandGroup";
-			spreadsheetCommandGalleryItem41.Caption = "None";
-			spreadsheetCommandGalleryItem41.CommandName = "ChartPrimaryVerticalGridlinesNone";
-			spreadsheetCommandGalleryItem41.Description = "Do not display Vertical Gridlines";
-			spreadsheetCommandGalleryItem41.Hint = "Do not display Vertical Gridlines";
-			spreadsheetCommandGalleryItem42.Caption = "Major Gridlines";
-			spreadsheetCommandGalleryItem42.CommandName = "ChartPrimaryVerticalGridlinesMajor";
-			spreadsheetCommandGalleryItem42.Description = "Display Vertical Gridlines for Major units";
-			spreadsheetCommandGalleryItem42.Hint = "Display Vertical Gridlines for Major units";
-			spreadsheetCommandGalleryItem43.Caption = "Minor Gridlines";
-			spreadsheetCommandGalleryItem43.CommandName = "ChartPrimaryVerticalGridlinesMinor";
-			spreadsheetCommandGalleryItem43.Description = "Display Vertical Gridlines for Minor units";
-			spreadsheetCommandGalleryItem43.Hint = "Display Vertical Gridlines for Minor units";
-			spreadsheetCommandGalleryItem44.Caption = "Major & Minor Gridlines";
-			spreadsheetCommandGalleryItem44.CommandName = "ChartPrimaryVerticalGridlinesMajorAndMinor";
-			spreadsheetCommandGalleryItem44.Description = "Display Vertical Gridlines for Major and Minor units";
-			spreadsheetCommandGalleryItem44.Hint = "Display Vertical Gridlines for Major and Minor units";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection61 = spreadsheetCommandGalleryItemGroup6.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem41,
-									spreadsheetCommandGalleryItem42,
-									spreadsheetCommandGalleryItem43,
-									spreadsheetCommandGalleryItem44};
-			galleryItemCollection61.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown9
+            // btnVeresiye
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection9 = this.commandBarGalleryDropDown9.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup6};
-			galleryItemGroupCollection9.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown9.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown9.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown9.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown9.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown9.Name = "commandBarGalleryDropDown9";
-            this.commandBarGalleryDropDown9.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown10.Gallery.AllowFilter = false;
-			this.commandBarGalleryDropDown10.Gallery.AutoSize = DevExpress.XtraBars.Ribbon.GallerySizeMode.Both;
-			spreadsheetCommandGalleryItemGroup7.Caption = "Lines";
-			spreadsheetCommandGalleryItemGroup7.CommandName = "ChartLinesCommandGroup";
-			spreadsheetCommandGalleryItem45.Caption = "None";
-			spreadsheetCommandGalleryItem45.CommandName = "ChartLinesNone";
-			spreadsheetCommandGalleryItem45.Description = "Do not show Drop Lines, High-Low Lines or Series Lines";
-			spreadsheetCommandGalleryItem45.Hint = "Do not show Drop Lines, High-Low Lines or Series Lines";
-			spreadsheetCommandGalleryItem46.Caption = "Drop Lines";
-			spreadsheetCommandGalleryItem46.CommandName = "ChartShowDropLines";
-			spreadsheetCommandGalleryItem46.Description = "Show Drop Lines on an Area or Line Chart";
-			spreadsheetCommandGalleryItem46.Hint = "Show Drop Lines on an Area or Line Chart";
-			spreadsheetCommandGalleryItem47.Caption = "High-Low Lines";
-			spreadsheetCommandGalleryItem47.CommandName = "ChartShowHighLowLines";
-			spreadsheetCommandGalleryItem47.Description = "Show High-Low Lines on a 2D Line Chart";
-			spreadsheetCommandGalleryItem47.Hint = "Show High-Low Lines on a 2D Line Chart";
-			spreadsheetCommandGalleryItem48.Caption = "Drop and High-Low Lines";
-			spreadsheetCommandGalleryItem48.CommandName = "ChartShowDropLinesAndHighLowLines";
-			spreadsheetCommandGalleryItem48.Description = "Show Drop Lines and High-Low Lines on a 2D Line Chart";
-			spreadsheetCommandGalleryItem48.Hint = "Show Drop Lines and High-Low Lines on a 2D Line Chart";
-			spreadsheetCommandGalleryItem49.Caption = "Series Lines";
-			spreadsheetCommandGalleryItem49.CommandName = "ChartShowSeriesLines";
-			spreadsheetCommandGalleryItem49.Description = "Show Series Lines on a 2D stacked Bar/Column Pie or Pie or Bar of Pie Chart";
-			spreadsheetCommandGalleryItem49.Hint = "Show Series Lines on a 2D stacked Bar/Column Pie or Pie or Bar of Pie Chart";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection62 = spreadsheetCommandGalleryItemGroup7.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem45,
-									spreadsheetCommandGalleryItem46,
-									spreadsheetCommandGalleryItem47,
-									spreadsheetCommandGalleryItem48,
-									spreadsheetCommandGalleryItem49};
-			galleryItemCollection62.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown10
+            btnVeresiye.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnVeresiye.Appearance.Options.UseFont = true;
+            btnVeresiye.Image = (System.Drawing.Image)resources.GetObject("btnVeresiye.Image");
+            btnVeresiye.Location = new System.Drawing.Point(304, 233);
+            btnVeresiye.Name = "btnVeresiye";
+            btnVeresiye.Size = new System.Drawing.Size(141, 71);
+            btnVeresiye.TabIndex = 14;
+            btnVeresiye.Text = "Veresiye";
+            btnVeresiye.Click += new System.EventHandler(btnVeresiye_Click);
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection10 = this.commandBarGalleryDropDown10.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup7};
-			galleryItemGroupCollection10.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown10.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown10.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown10.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown10.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown10.Name = "commandBarGalleryDropDown10";
-            this.commandBarGalleryDropDown10.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown11.Gallery.AllowFilter = false;
-			this.commandBarGalleryDropDown11.Gallery.AutoSize = DevExpress.XtraBars.Ribbon.GallerySizeMode.Both;
-			spreadsheetCommandGalleryItemGroup8.Caption = "Up/Down Bars";
-			spreadsheetCommandGalleryItemGroup8.CommandName = "ChartUpDownBarsCommandGroup";
-			spreadsheetCommandGalleryItem50.Caption = "None";
-			spreadsheetCommandGalleryItem50.CommandName = "ChartHideUpDownBars";
-			spreadsheetCommandGalleryItem50.Description = "Do not show Up/Down Bars";
-			spreadsheetCommandGalleryItem50.Hint = "Do not show Up/Down Bars";
-			spreadsheetCommandGalleryItem51.Caption = "Up/Down Bars";
-			spreadsheetCommandGalleryItem51.CommandName = "ChartShowUpDownBars";
-			spreadsheetCommandGalleryItem51.Description = "Show Up/Down Bars on a Line Chart";
-			spreadsheetCommandGalleryItem51.Hint = "Show Up/Down Bars on a Line Chart";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection63 = spreadsheetCommandGalleryItemGroup8.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem50,
-									spreadsheetCommandGalleryItem51};
-			galleryItemCollection63.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown11
+            // btnSmsGonder
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection11 = this.commandBarGalleryDropDown11.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup8};
-			galleryItemGroupCollection11.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown11.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown11.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown11.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown11.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown11.Name = "commandBarGalleryDropDown11";
-            this.commandBarGalleryDropDown11.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown12.Gallery.AllowFilter = false;
-			this.commandBarGalleryDropDown12.Gallery.AutoSize = DevExpress.XtraBars.Ribbon.GallerySizeMode.Both;
-			spreadsheetCommandGalleryItemGroup9.Caption = "Error Bars";
-			spreadsheetCommandGalleryItemGroup9.CommandName = "ChartErrorBarsCommandGroup";
-			spreadsheetCommandGalleryItem52.Caption = "None";
-			spreadsheetCommandGalleryItem52.CommandName = "ChartErrorBarsNone";
-			spreadsheetCommandGalleryItem52.Description = "Removes the Error Bars for the selected series or all Error Bars if none are selected";
-			spreadsheetCommandGalleryItem52.Hint = "Removes the Error Bars for the selected series or all Error Bars if none are selected";
-			spreadsheetCommandGalleryItem53.Caption = "Error Bars with Standard Error";
-			spreadsheetCommandGalleryItem53.CommandName = "ChartErrorBarsStandardError";
-			spreadsheetCommandGalleryItem53.Description = "Displays Error Bars for the selected chart series using Standard Error";
-			spreadsheetCommandGalleryItem53.Hint = "Displays Error Bars for the selected chart series using Standard Error";
-			spreadsheetCommandGalleryItem54.Caption = "Error Bars with Percentage";
-			spreadsheetCommandGalleryItem54.CommandName = "ChartErrorBarsPercentage";
-			spreadsheetCommandGalleryItem54.Description = "Displays Error Bars for the selected chart series with 5% value";
-			spreadsheetCommandGalleryItem54.Hint = "Displays Error Bars for the selected chart series with 5% value";
-			spreadsheetCommandGalleryItem55.Caption = "Error Bars with Standard Deviation";
-			spreadsheetCommandGalleryItem55.CommandName = "ChartErrorBarsStandardDeviation";
-			spreadsheetCommandGalleryItem55.Description = "Displays Error Bars for the selected chart series with 1 standard deviation";
-			spreadsheetCommandGalleryItem55.Hint = "Displays Error Bars for the selected chart series with 1 standard deviation";
-            DevExpress.XtraBars.Ribbon.GalleryItemCollection galleryItemCollection64 = spreadsheetCommandGalleryItemGroup9.Items;
-			galleryItemArray = new DevExpress.XtraBars.Ribbon.GalleryItem[] {
-									spreadsheetCommandGalleryItem52,
-									spreadsheetCommandGalleryItem53,
-									spreadsheetCommandGalleryItem54,
-									spreadsheetCommandGalleryItem55};
-			galleryItemCollection64.AddRange(galleryItemArray);
-			// 
-            // commandBarGalleryDropDown12
+            btnSmsGonder.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnSmsGonder.Appearance.Options.UseFont = true;
+            btnSmsGonder.Image = (System.Drawing.Image)resources.GetObject("btnSmsGonder.Image");
+            btnSmsGonder.Location = new System.Drawing.Point(157, 310);
+            btnSmsGonder.Name = "btnSmsGonder";
+            btnSmsGonder.Size = new System.Drawing.Size(141, 71);
+            btnSmsGonder.TabIndex = 13;
+            btnSmsGonder.Text = "Sms \r\nGönder";
+            btnSmsGonder.Click += new System.EventHandler(btnSmsGonder_Click);
             // 
-            DevExpress.XtraBars.Ribbon.GalleryItemGroupCollection galleryItemGroupCollection12 = this.commandBarGalleryDropDown12.Gallery.Groups;
-			galleryItemGroupArray = new DevExpress.XtraBars.Ribbon.GalleryItemGroup[] {
-									spreadsheetCommandGalleryItemGroup9};
-			galleryItemGroupCollection12.AddRange(galleryItemGroupArray);
-			this.commandBarGalleryDropDown12.Gallery.ImageSize = new System.Drawing.Size(32, 32);
-			this.commandBarGalleryDropDown12.Gallery.ItemImageLayout = DevExpress.Utils.Drawing.ImageLayoutMode.ZoomInside;
-			this.commandBarGalleryDropDown12.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Top;
-			this.commandBarGalleryDropDown12.Gallery.ShowScrollBar = DevExpress.XtraBars.Ribbon.Gallery.ShowScrollBar.Auto;
-            this.commandBarGalleryDropDown12.Name = "commandBarGalleryDropDown12";
-            this.commandBarGalleryDropDown12.Ribbon = this.ribbonControl;
-			this.commandBarGalleryDropDown13.Gallery.AllowFilter = false;
+            // btnTahsilat
+            // 
+            btnTahsilat.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnTahsilat.Appearance.Options.UseFont = true;
+            btnTahsilat.Image = (System.Drawing.Image)resources.GetObject("btnTahsilat.Image");
+            btnTahsilat.Location = new System.Drawing.Point(10, 310);
+            btnTahsilat.Name = "btnTahsilat";
+            btnTahsilat.Size = new System.Drawing.Size(141, 71);
+            btnTahsilat.TabIndex = 12;
+            btnTahsilat.Text = "Tahsilat";
+            btnTahsilat.Click += new System.EventHandler(btnTahsilat_Click);
+            // 
+            // btnRapor
+            // 
+            btnRapor.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnRapor.Appearance.Options.UseFont = true;
+            btnRapor.Image = (System.Drawing.Image)resources.GetObject("btnRapor.Image");
+            btnRapor.Location = new System.Drawing.Point(10, 236);
+            btnRapor.Name = "btnRapor";
+            btnRapor.Size = new System.Drawing.Size(141, 71);
+            btnRapor.TabIndex = 11;
+            btnRapor.Text = "Satış \r\nRaporu";
+            btnRapor.Click += new System.EventHandler(btnRapor_Click);
+            // 
+            // btnCikis
+            // 
+            btnCikis.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnCikis.Appearance.Options.UseFont = true;
+            btnCikis.Image = (System.Drawing.Image)resources.GetObject("btnCikis.Image");
+            btnCikis.Location = new System.Drawing.Point(304, 310);
+            btnCikis.Name = "btnCikis";
+            btnCikis.Size = new System.Drawing.Size(141, 71);
+            btnCikis.TabIndex = 10;
+            btnCikis.Text = "Çıkış";
+            btnCikis.Click += new System.EventHandler(btnCikis_Click);
+            // 
+            // btnSatisEkranlari
+            // 
+            btnSatisEkranlari.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnSatisEkranlari.Appearance.Options.UseFont = true;
+            btnSatisEkranlari.Image = (System.Drawing.Image)resources.GetObject("btnSatisEkranlari.Image");
+            btnSatisEkranlari.Location = new System.Drawing.Point(157, 236);
+            btnSatisEkranlari.Name = "btnSatisEkranlari";
+            btnSatisEkranlari.Size = new System.Drawing.Size(141, 71);
+            btnSatisEkranlari.TabIndex = 9;
+            btnSatisEkranlari.Text = "Satış \r\nEkranları";
+            btnSatisEkranlari.Click += new System.EventHandler(btnSatisEkranlari_Click);
+            // 
+            // btnUrunSil
+            // 
+            btnUrunSil.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnUrunSil.Appearance.Options.UseFont = true;
+            btnUrunSil.Image = (System.Drawing.Image)resources.GetObject("btnUrunSil.Image");
+            btnUrunSil.Location = new System.Drawing.Point(304, 159);
+            btnUrunSil.Name = "btnUrunSil";
+            btnUrunSil.Size = new System.Drawing.Size(141, 71);
+            btnUrunSil.TabIndex = 8;
+            btnUrunSil.Text = "Ürün Sil";
+            btnUrunSil.Click += new System.EventHandler(btnUrunSil_Click);
+            // 
+            // btnSatisElemani
+            // 
+            btnSatisElemani.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnSatisElemani.Appearance.Options.UseFont = true;
+            btnSatisElemani.Image = (System.Drawing.Image)resources.GetObject("btnSatisElemani.Image");
+            btnSatisElemani.Location = new System.Drawing.Point(157, 159);
+            btnSatisElemani.Name = "btnSatisElemani";
+            btnSatisElemani.Size = new System.Drawing.Size(141, 71);
+            btnSatisElemani.TabIndex = 7;
+            btnSatisElemani.Text = "Satış\r\nElemanı";
+            btnSatisElemani.Click += new System.EventHandler(btnSatisElemani_Click);
+            // 
+            // btnMiktar
+            // 
+            btnMiktar.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnMiktar.Appearance.Options.UseFont = true;
+            btnMiktar.Image = (System.Drawing.Image)resources.GetObject("btnMiktar.Image");
+            btnMiktar.Location = new System.Drawing.Point(10, 159);
+            btnMiktar.Name = "btnMiktar";
+            btnMiktar.Size = new System.Drawing.Size(141, 71);
+            btnMiktar.TabIndex = 6;
+            btnMiktar.Text = "Miktar";
+            btnMiktar.Click += new System.EventHandler(btnMiktar_Click);
+            // 
+            // btnFiyatGor
+            // 
+            btnFiyatGor.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnFiyatGor.Appearance.Options.UseFont = true;
+            btnFiyatGor.Image = (System.Drawing.Image)resources.GetObject("btnFiyatGor.Image");
+            btnFiyatGor.Location = new System.Drawing.Point(10, 82);
+            btnFiyatGor.Name = "btnFiyatGor";
+            btnFiyatGor.Size = new System.Drawing.Size(141, 71);
+            btnFiyatGor.TabIndex = 5;
+            btnFiyatGor.Text = "Fiyat\r Gör";
+            btnFiyatGor.Click += new System.EventHandler(btnFiyatGor_Click);
+            // 
+            // btnSatisBeklet
+            // 
+            btnSatisBeklet.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnSatisBeklet.Appearance.Options.UseFont = true;
+            btnSatisBeklet.Image = (System.Drawing.Image)resources.GetObject("btnSatisBeklet.Image");
+            btnSatisBeklet.Location = new System.Drawing.Point(157, 82);
+            btnSatisBeklet.Name = "btnSatisBeklet";
+            btnSatisBeklet.Size = new System.Drawing.Size(141, 71);
+            btnSatisBeklet.TabIndex = 4;
+            btnSatisBeklet.Text = "Satış\r\nBeklet";
+            btnSatisBeklet.Click += new System.EventHandler(btnSatisBeklet_Click);
+            // 
+            // btnFormuTemizle
+            // 
+            btnFormuTemizle.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnFormuTemizle.Appearance.Options.UseFont = true;
+            btnFormuTemizle.Image = (System.Drawing.Image)resources.GetObject("btnFormuTemizle.Image");
+            btnFormuTemizle.Location = new System.Drawing.Point(304, 82);
+            btnFormuTemizle.Name = "btnFormuTemizle";
+            btnFormuTemizle.Size = new System.Drawing.Size(141, 71);
+            btnFormuTemizle.TabIndex = 3;
+            btnFormuTemizle.Text = "Formu\r\nTemizle";
+            btnFormuTemizle.Click += new System.EventHandler(btnFormuTemizle_Click);
+            // 
+            // btnUruniade
+            // 
+            btnUruniade.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnUruniade.Appearance.Options.UseFont = true;
+            btnUruniade.Image = (System.Drawing.Image)resources.GetObject("btnUruniade.Image");
+            btnUruniade.Location = new System.Drawing.Point(304, 5);
+            btnUruniade.Name = "btnUruniade";
+            btnUruniade.Size = new System.Drawing.Size(141, 71);
+            btnUruniade.TabIndex = 2;
+            btnUruniade.Text = "Ürün İade";
+            btnUruniade.Click += new System.EventHandler(btnUruniade_Click);
+            // 
+            // btnParcaliOdeme
+            // 
+            btnParcaliOdeme.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnParcaliOdeme.Appearance.Options.UseFont = true;
+            btnParcaliOdeme.Image = (System.Drawing.Image)resources.GetObject("btnParcaliOdeme.Image");
+            btnParcaliOdeme.Location = new System.Drawing.Point(157, 5);
+            btnParcaliOdeme.Name = "btnParcaliOdeme";
+            btnParcaliOdeme.Size = new System.Drawing.Size(141, 71);
+            btnParcaliOdeme.TabIndex = 1;
+            btnParcaliOdeme.Text = "Parçalı \r\nÖdeme";
+            btnParcaliOdeme.Click += new System.EventHandler(btnParcaliOdeme_Click);
+            // 
+            // btnSatisBitir
+            // 
+            btnSatisBitir.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            btnSatisBitir.Appearance.Options.UseFont = true;
+            btnSatisBitir.Image = (System.Drawing.Image)resources.GetObject("btnSatisBitir.Image");
+            btnSatisBitir.Location = new System.Drawing.Point(10, 5);
+            btnSatisBitir.Name = "btnSatisBitir";
+            btnSatisBitir.Size = new System.Drawing.Size(141, 71);
+            btnSatisBitir.TabIndex = 0;
+            btnSatisBitir.Text = "Satışı\r Bitir";
+            btnSatisBitir.Click += new System.EventHandler(btnSatisBitir_Click);
+            // 
+            // pnliskonto
+            // 
+            pnliskonto.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            pnliskonto.Controls.Add(txtIskontoOrani);
+            pnliskonto.Controls.Add(labelControl5);
+            pnliskonto.Controls.Add(btnIskonto);
+            pnliskonto.Location = new System.Drawing.Point(827, 292);
+            pnliskonto.Name = "pnliskonto";
+            pnliskonto.Size = new System.Drawing.Size(455, 68);
+            pnliskonto.TabIndex = 4;
+            // 
+            // txtIskontoOrani
+            // 
+            txtIskontoOrani.EditValue = "0";
+            txtIskontoOrani.Location = new System.Drawing.Point(17, 26);
+            txtIskontoOrani.MenuManager = ribbonControl;
+            txtIskontoOrani.Name = "txtIskontoOrani";
+            txtIskontoOrani.Properties.Appearance.Font = new System.Drawing.Font("Trebuchet MS", 13.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)162);
+            txtIskontoOrani.Properties.Appearance.Options.UseFont = true;
+            txtIskontoOrani.Properties.Appearance.Options.UseTextOptions = true;
+            txtIskontoOrani.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            txtIskontoOrani.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            txtIskontoOrani.Properties.Mask.BeepOnError = true;
+            txtIskontoOrani.Properties.Mask.EditMask = "f";
+            txtIskontoOrani.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            txtIskontoOrani.Size = new System.Drawing.Size(172, 36);
+            txtIskontoOrani.TabIndex = 14;
+            txtIskontoOrani.EditValueChanged += new System.EventHandler(txtIskontoOrani_EditValueChanged);
+            txtIskontoOrani.KeyDown += new System.Windows.Forms.KeyEventHandler(txtIskontoOrani_KeyDown);
+            // 
+            // ribbonControl
+            // 
+            ribbonControl.ApplicationButtonDropDownControl = appMenu;
+            ribbonControl.ApplicationButtonText = null;
+            ribbonControl.ExpandCollapseItem.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
+            ribbonControl.ExpandCollapseItem.Id = 0;
+            ribbonControl.Images = ribbonImageCollection;
+            ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { ribbonControl.ExpandCollapseItem, iExit, iHelp, iAbout, siStatus, btnIkinciEkran, rgbiSkins, barButtonGroup1, barButtonGroup2, barButtonGroup3, barButtonGroup4, barButtonGroup5, barButtonGroup6, barButtonGroup7, barButtonGroup8, barButtonGroup9, barButtonGroup10, barButtonItem2, barButtonItem1, skinRibbonGalleryBarItem1, skinRibbonGalleryBarItem2, btnMusteriPaneli, barButtonItem3, btnSatisBeklet2, btnNakitKapat, btnKrediKartıKapat });
+            ribbonControl.LargeImages = ribbonImageCollectionLarge;
+            ribbonControl.Location = new System.Drawing.Point(0, 0);
+            ribbonControl.MaxItemId = 346;
+            ribbonControl.Name = "ribbonControl";
+            ribbonControl.PageHeaderItemLinks.Add(iAbout);
+            ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] { ribbonPage3 });
+            ribbonControl.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { repositoryItemTextEdit1, repositoryItemFontEdit1, repositoryItemSpreadsheetFontSizeEdit1, repositoryItemPopupGalleryEdit1, repositoryItemImageEdit1 });
+            ribbonControl.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonControlStyle.Office2010;
+            ribbonControl.Size = new System.Drawing.Size(1302, 155);
+            ribbonControl.Toolbar.ItemLinks.Add(iHelp);
+            ribbonControl.Click += new System.EventHandler(ribbonControl_Click);
+            // 
+            // appMenu
+            // 
+            appMenu.BottomPaneControlContainer = popupControlContainer2;
+            appMenu.ItemLinks.Add(iExit);
+            appMenu.Name = "appMenu";
+            appMenu.Ribbon = ribbonControl;
+            appMenu.RightPaneControlContainer = popupControlContainer1;
+            appMenu.ShowRightPane = true;
+            // 
+            // popupControlContainer2
+            // 
+            popupControlContainer2.Appearance.BackColor = System.Drawing.Color.Transparent;
+            popupControlContainer2.Appearance.Options.UseBackColor = true;
+            popupControlContainer2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            popupControlContainer2.Controls.Add(buttonEdit);
+            popupControlContainer2.Location = new System.Drawing.Point(238, 289);
+            popupControlContainer2.Name = "popupControlContainer2";
+            popupControlContainer2.Ribbon = ribbonControl;
+            popupControlContainer2.Size = new System.Drawing.Size(118, 28);
+            popupControlContainer2.TabIndex = 3;
+            popupControlContainer2.Visible = false;
+            // 
+            // buttonEdit
+            // 
+            buttonEdit.EditValue = "Some Text";
+            buttonEdit.Location = new System.Drawing.Point(3, 5);
+            buttonEdit.MenuManager = ribbonControl;
+            buttonEdit.Name = "buttonEdit";
+            buttonEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
+            buttonEdit.Size = new System.Drawing.Size(100, 22);
+            buttonEdit.TabIndex = 0;
+            // 
+            // iExit
+            // 
+            iExit.Caption = "Exit";
+            iExit.Description = "Closes this program after prompting you to save unsaved data.";
+            iExit.Hint = "Closes this program after prompting you to save unsaved data";
+            iExit.Id = 20;
+            iExit.ImageIndex = 6;
+            iExit.LargeImageIndex = 6;
+            iExit.Name = "iExit";
+            // 
+            // popupControlContainer1
+            // 
+            popupControlContainer1.Appearance.BackColor = System.Drawing.Color.Transparent;
+            popupControlContainer1.Appearance.Options.UseBackColor = true;
+            popupControlContainer1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            popupControlContainer1.Controls.Add(someLabelControl2);
+            popupControlContainer1.Controls.Add(someLabelControl1);
+            popupControlContainer1.Location = new System.Drawing.Point(111, 197);
+            popupControlContainer1.Name = "popupControlContainer1";
+            popupControlContainer1.Ribbon = ribbonControl;
+            popupControlContainer1.Size = new System.Drawing.Size(76, 70);
+            popupControlContainer1.TabIndex = 2;
+            popupControlContainer1.Visible = false;
+            // 
+            // someLabelControl2
+            // 
+            someLabelControl2.Location = new System.Drawing.Point(3, 57);
+            someLabelControl2.Name = "someLabelControl2";
+            someLabelControl2.Size = new System.Drawing.Size(59, 16);
+            someLabelControl2.TabIndex = 0;
+            someLabelControl2.Text = "Some Info";
+            // 
+            // someLabelControl1
+            // 
+            someLabelControl1.Location = new System.Drawing.Point(3, 3);
+            someLabelControl1.Name = "someLabelControl1";
+            someLabelControl1.Size = new System.Drawing.Size(59, 16);
+            someLabelControl1.TabIndex = 0;
+            someLabelControl1.Text = "Some Info";
+            // 
+            // ribbonImageCollection
+            // 
+            ribbonImageCollection.ImageStream = (DevExpress.Utils.ImageCollectionStreamer)resources.GetObject("ribbonImageCollection.ImageStream");
+            ribbonImageCollection.Images.SetKeyName(0, "Ribbon_Exit_16x16.png");
+            ribbonImageCollection.Images.SetKeyName(1, "Ribbon_Content_16x16.png");
+            ribbonImageCollection.Images.SetKeyName(2, "Ribbon_Info_16x16.png");
+            // 
+            // iHelp
+            // 
+            iHelp.Caption = "Help";
+            iHelp.Description = "Start the program help system.";
+            iHelp.Hint = "Start the program help system";
+            iHelp.Id = 22;
+            iHelp.ImageIndex = 7;
+            iHelp.LargeImageIndex = 7;
+            iHelp.Name = "iHelp";
+            // 
+            // iAbout
+            // 
+            iAbout.Caption = "About";
+            iAbout.Description = "Displays general program information.";
+            iAbout.Hint = "Displays general program information";
+            iAbout.Id = 24;
+            iAbout.ImageIndex = 8;
+            iAbout.LargeImageIndex = 8;
+            iAbout.Name = "iAbout";
+            // 
+            // siStatus
+            // 
+            siStatus.Caption = "Some Status Info";
+            siStatus.Id = 31;
+            siStatus.Name = "siStatus";
+            siStatus.TextAlignment = System.Drawing.StringAlignment.Near;
+            // 
+            // btnIkinciEkran
+            // 
+            btnIkinciEkran.Caption = "Müşteri Ekranı";
+            btnIkinciEkran.Id = 32;
+            btnIkinciEkran.Name = "btnIkinciEkran";
+            btnIkinciEkran.TextAlignment = System.Drawing.StringAlignment.Near;
+            btnIkinciEkran.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnIkinciEkran_ItemClick);
+            // 
+            // rgbiSkins
+            // 
+            rgbiSkins.Caption = "Skins";
+            rgbiSkins.Gallery.AllowHoverImages = true;
+            rgbiSkins.Gallery.Appearance.ItemCaptionAppearance.Normal.Options.UseFont = true;
+            rgbiSkins.Gallery.Appearance.ItemCaptionAppearance.Normal.Options.UseTextOptions = true;
+            rgbiSkins.Gallery.Appearance.ItemCaptionAppearance.Normal.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            rgbiSkins.Gallery.ColumnCount = 4;
+            rgbiSkins.Gallery.FixedHoverImageSize = false;
+            rgbiSkins.Gallery.ImageSize = new System.Drawing.Size(32, 17);
+            rgbiSkins.Gallery.ItemImageLocation = DevExpress.Utils.Locations.Right;
+            rgbiSkins.Gallery.RowCount = 4;
+            rgbiSkins.Id = 60;
+            rgbiSkins.Name = "rgbiSkins";
+            // 
+            // barButtonGroup1
+            // 
+            barButtonGroup1.Id = 189;
+            barButtonGroup1.Name = "barButtonGroup1";
+            barButtonGroup1.Tag = "{B0CA3FA8-82D6-4BC4-BD31-D9AE56C1D033}";
+            // 
+            // barButtonGroup2
+            // 
+            barButtonGroup2.Id = 190;
+            barButtonGroup2.Name = "barButtonGroup2";
+            barButtonGroup2.Tag = "{56C139FB-52E5-405B-A03F-FA7DCABD1D17}";
+            // 
+            // barButtonGroup3
+            // 
+            barButtonGroup3.Id = 191;
+            barButtonGroup3.Name = "barButtonGroup3";
+            barButtonGroup3.Tag = "{DDB05A32-9207-4556-85CB-FE3403A197C7}";
+            // 
+            // barButtonGroup4
+            // 
+            barButtonGroup4.Id = 192;
+            barButtonGroup4.Name = "barButtonGroup4";
+            barButtonGroup4.Tag = "{C2275623-04A3-41E8-8D6A-EB5C7F8541D1}";
+            // 
+            // barButtonGroup5
+            // 
+            barButtonGroup5.Id = 193;
+            barButtonGroup5.Name = "barButtonGroup5";
+            barButtonGroup5.Tag = "{03A0322B-12A2-4434-A487-8B5AAF64CCFC}";
+            // 
+            // barButtonGroup6
+            // 
+            barButtonGroup6.Id = 194;
+            barButtonGroup6.Name = "barButtonGroup6";
+            barButtonGroup6.Tag = "{ECC693B7-EF59-4007-A0DB-A9550214A0F2}";
+            // 
+            // barButtonGroup7
+            // 
+            barButtonGroup7.Id = 195;
+            barButtonGroup7.Name = "barButtonGroup7";
+            barButtonGroup7.Tag = "{A5E37DED-106E-44FC-8044-CE3824C08225}";
+            // 
+            // barButtonGroup8
+            // 
+            barButtonGroup8.Id = 196;
+            barButtonGroup8.Name = "barButtonGroup8";
+            barButtonGroup8.Tag = "{0B3A7A43-3079-4ce0-83A8-3789F5F6DC9F}";
+            // 
+            // barButtonGroup9
+            // 
+            barButtonGroup9.Id = 197;
+            barButtonGroup9.Name = "barButtonGroup9";
+            barButtonGroup9.Tag = "{508C2CE6-E1C8-4DD1-BA50-6C210FDB31B0}";
+            // 
+            // barButtonGroup10
+            // 
+            barButtonGroup10.Id = 198;
+            barButtonGroup10.Name = "barButtonGroup10";
+            barButtonGroup10.Tag = "{BBAB348B-BDB2-487A-A883-EFB9982DC698}";
+            // 
+            // barButtonItem2
+            // 
+            barButtonItem2.Caption = "Satış İade";
+            barButtonItem2.Glyph = (System.Drawing.Image)resources.GetObject("barButtonItem2.Glyph");
+            barButtonItem2.Id = 337;
+            barButtonItem2.LargeGlyph = (System.Drawing.Image)resources.GetObject("barButtonItem2.LargeGlyph");
+            barButtonItem2.Name = "barButtonItem2";
+            // 
+            // barButtonItem1
+            // 
+            barButtonItem1.Caption = "Perakende Satış";
+            barButtonItem1.Glyph = (System.Drawing.Image)resources.GetObject("barButtonItem1.Glyph");
+            barButtonItem1.Id = 338;
+            barButtonItem1.LargeGlyph = (System.Drawing.Image)resources.GetObject("barButtonItem1.LargeGlyph");
+            barButtonItem1.Name = "barButtonItem1";
+            barButtonItem1.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            // 
+            // skinRibbonGalleryBarItem1
+            // 
+            skinRibbonGalleryBarItem1.Caption = "skinRibbonGalleryBarItem1";
+            skinRibbonGalleryBarItem1.Id = 339;
+            skinRibbonGalleryBarItem1.Name = "skinRibbonGalleryBarItem1";
+            // 
+            // skinRibbonGalleryBarItem2
+            // 
+            skinRibbonGalleryBarItem2.Caption = "skinRibbonGalleryBarItem2";
+            skinRibbonGalleryBarItem2.Id = 340;
+            skinRibbonGalleryBarItem2.Name = "skinRibbonGalleryBarItem2";
+            // 
+            // btnMusteriPaneli
+            // 
+            btnMusteriPaneli.Caption = "Müşteri Paneli";
+            btnMusteriPaneli.Glyph = (System.Drawing.Image)resources.GetObject("btnMusteriPaneli.Glyph");
+            btnMusteriPaneli.Id = 341;
+            btnMusteriPaneli.LargeGlyph = (System.Drawing.Image)resources.GetObject("btnMusteriPaneli.LargeGlyph");
+            btnMusteriPaneli.Name = "btnMusteriPaneli";
+            btnMusteriPaneli.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            btnMusteriPaneli.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnMusteriPaneli_ItemClick);
+            // 
+            // barButtonItem3
+            // 
+            barButtonItem3.Caption = "barButtonItem3";
+            barButtonItem3.Id = 342;
+            barButtonItem3.Name = "barButtonItem3";
+            // 
+            // btnSatisBeklet2
+            // 
+            btnSatisBeklet2.Caption = "Satışı Beklemeye Al";
+            btnSatisBeklet2.Glyph = (System.Drawing.Image)resources.GetObject("btnSatisBeklet2.Glyph");
+            btnSatisBeklet2.Id = 343;
+            btnSatisBeklet2.LargeGlyph = (System.Drawing.Image)resources.GetObject("btnSatisBeklet2.LargeGlyph");
+            btnSatisBeklet2.Name = "btnSatisBeklet2";
+            btnSatisBeklet2.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            btnSatisBeklet2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnSatisBeklet2_ItemClick);
+            // 
+            // btnNakitKapat
+            // 
+            btnNakitKapat.Caption = "Satışı Nakit Kapat";
+            btnNakitKapat.Glyph = (System.Drawing.Image)resources.GetObject("btnNakitKapat.Glyph");
+            btnNakitKapat.Id = 344;
+            btnNakitKapat.LargeGlyph = (System.Drawing.Image)resources.GetObject("btnNakitKapat.LargeGlyph");
+            btnNakitKapat.Name = "btnNakitKapat";
+            btnNakitKapat.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnNakitKapat_ItemClick);
+            // 
+            // btnKrediKartıKapat
+            // 
+            btnKrediKartıKapat.Caption = "Satışı Kredi Kartı Kapat";
+            btnKrediKartıKapat.Glyph = (System.Drawing.Image)resources.GetObject("btnKrediKartıKapat.Glyph");
+            btnKrediKartıKapat.Id = 345;
+            btnKrediKartıKapat.LargeGlyph = (System.Drawing.Image)resources.GetObject("btnKrediKartıKapat.LargeGlyph");
+            btnKrediKartıKapat.Name = "btnKrediKartıKapat";
+            btnKrediKartıKapat.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnKrediKartıKapat_ItemClick);
+            // 
+            // ribbonImageCollectionLarge
+            // 
+            ribbonImageCollectionLarge.ImageSize = new System.Drawing.Size(32, 32);
+            InitializeSalesPanels();
+            InitializeChartLayoutGalleries();
+            InitializeInsertChartGalleries();
+            InitializeStockRadarAndColorGalleries();
+            InitializeIconSetGalleries();
         }
     }
 }

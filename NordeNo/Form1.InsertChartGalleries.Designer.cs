@@ -2,7 +2,7 @@ namespace NordeNo
 {
     partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void InitializeInsertChartGalleries()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup spreadsheetCommandGalleryItemGroup13 = new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();

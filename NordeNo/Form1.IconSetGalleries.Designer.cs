@@ -15,7 +15,7 @@ namespace NordeNo
         /// Builds the icon-set galleries, then ends each component's initialization and resumes
         /// layout.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeIconSetGalleries()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
             const string iconSetDescription = "Display an icon from the above icon set in each cell. Each icon represents a value in the cell.";

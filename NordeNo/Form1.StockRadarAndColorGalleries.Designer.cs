@@ -19,13 +19,11 @@ namespace NordeNo
 {
     public partial class Form1 : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-         #region *** Инициализатор контролов лучше после базового ***
-
          /// <summary>
          /// Fills drop-downs 19, 21 and 22 with spreadsheet command galleries; drop-down 20 gets
          /// only layout settings; each CommandName picks the item's command.
          /// </summary>
-         private void InitializeComponentPart5()
+         private void InitializeStockRadarAndColorGalleries()
          {
              DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup SpreadsheetCommandGalleryItemGroup10 =
                  new DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandGalleryItemGroup();
@@ -372,7 +370,5 @@ namespace NordeNo
              this.commandBarGalleryDropDown22.Ribbon = this.ribbonControl;
              this.commandBarGalleryDropDown23.Gallery.AllowFilter = false;
          }
-
-         #endregion Settings
     }
 }

@@ -10,7 +10,7 @@ namespace NordeNo
         /// discount panels of Panel2, the ribbon page with the ribbon's buttons, and the events no other part
         /// wires (barcode box, discount and customer buttons, grid).
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeSalesPanels()
         {
             // 
             // pnlBarkod
