@@ -135,7 +135,7 @@ namespace NordeNo
 
         private void btnVeritabaniAyarlari_Click(object sender, EventArgs e)
         {
-            frnSistemAyarlari f3 = new frnSistemAyarlari();
+            frmSistemAyarlari f3 = new frmSistemAyarlari();
             f3.ShowDialog();
         }
 
