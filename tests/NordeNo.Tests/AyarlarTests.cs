@@ -213,7 +213,7 @@ namespace NordeNo.Tests
         [Fact]
         public void DatabaseSettingsAreTestedAndSaved()
         {
-            Ui.WhenShown<frnSistemAyarlari>(f =>
+            Ui.WhenShown<frmSistemAyarlari>(f =>
             {
                 Ui.Get<TextBox>(f, "txtSifre").Text = "yanlis";
                 Ui.Click(f, "btnTest");

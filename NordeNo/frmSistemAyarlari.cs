@@ -7,14 +7,14 @@ namespace NordeNo
     /// Database settings: name, user, password, year and server address. Test tries them on a separate
     /// connection; save applies them to the program's connection and, when it opens, keeps them in the settings.
     /// </summary>
-    public class frnSistemAyarlari : DevExpress.XtraBars.Ribbon.RibbonForm
+    public class frmSistemAyarlari : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        public frnSistemAyarlari()
+        public frmSistemAyarlari()
         {
             InitializeComponent();
         }
 
-        private void frnSistemAyarlari_Load(object sender, EventArgs e)
+        private void frmSistemAyarlari_Load(object sender, EventArgs e)
         {
             txtVeritabaniAdi.Text = posXAyarlar.Default.veritabaniAdi;
             txtKullaniciAdi.Text = posXAyarlar.Default.veritanabaniKullaniciAdi;
@@ -80,15 +80,15 @@ namespace NordeNo
             this.btnKaydet.Size = new System.Drawing.Size(170, 40);
             this.btnKaydet.Text = "Kaydet";
             this.btnKaydet.Click += new System.EventHandler(this.btnKaydet_Click);
-            // frnSistemAyarlari
+            // frmSistemAyarlari
             this.ClientSize = new System.Drawing.Size(375, 245);
             this.Controls.Add(this.btnTest);
             this.Controls.Add(this.btnKaydet);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Name = "frnSistemAyarlari";
+            this.Name = "frmSistemAyarlari";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Veritabanı Ayarları";
-            this.Load += new System.EventHandler(this.frnSistemAyarlari_Load);
+            this.Load += new System.EventHandler(this.frmSistemAyarlari_Load);
             this.ResumeLayout(false);
         }
 
