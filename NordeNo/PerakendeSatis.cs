@@ -15,18 +15,18 @@ namespace NordeNo
         public int cari_id;
         public int cari_hesap_islem_id;
         public DateTime tarih;
-        bool s = false;
-        public bool veresiye { get { return s; } set { s = value; } }
+        bool _veresiye = false;
+        public bool veresiye { get { return _veresiye; } set { _veresiye = value; } }
         public double iskontoorani
         {
-            get { return iskontooranii; }
+            get { return _iskontoorani; }
             set
             {
-                iskontooranii = value;
+                _iskontoorani = value;
                 // Setting the rate reduces geneltoplam in place, so geneltoplam must already hold
                 // the undiscounted total. Each assignment discounts the current value again: 200
                 // at 10 gives iskonto 20 and total 180, and a second 10 gives 162.
-                iskonto = (geneltoplam / 100) * iskontooranii;
+                iskonto = (geneltoplam / 100) * _iskontoorani;
                 geneltoplam = geneltoplam - iskonto;
             }
         }
@@ -38,7 +38,7 @@ namespace NordeNo
         public double kdvtutar = 0;
         public double aratoplam = 0;
         public double iskonto = 0;
-        double iskontooranii = 0;
+        double _iskontoorani = 0;
 
 
         public double toplam_alinan_kk_odeme = 0;
@@ -117,27 +117,27 @@ namespace NordeNo
                 perakendesatisid = son_id.ToString();
 
                 son_id_al("CARI_HESAP_ISLEM", "ISLEM_ID", "GEN_CARI_HESAP_ISLEM_ID");
-                cari_hesap_islem_id = Convert.ToInt32(son_id);
+                cari_hesap_islem_id = son_id;
 
                 // TOPLAM gets aratoplam, KDV gets geneltoplam - aratoplam, and ISKONTO_ORANI and
                 // ISKONTO get 0. With aratoplam 100 and geneltoplam 118, KDV is 18. The same id
                 // fills SATIS_FISI_ID and SATIS_FISI_NO. double.ToString follows the current
                 // culture, so a comma decimal such as 12,5 is turned into 12.5 for the SQL text.
                 komut = new FbCommand(@"INSERT INTO PERAKENDE_SATIS_FISLERI (SATIS_FISI_ID,CARI_ID,SATIS_FISI_NO,TARIH,ISKONTO_ORANI,ARA_TOPLAM,ISKONTO,TOPLAM,KDV,GENEL_TOPLAM,DEPO_ID,CARI_ISLEM_ID,KULLANICI_ID) VALUES (" + perakendesatisid + "," + cari_id + "," + perakendesatisid + ",'" +
-                    string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString() + "',0," + aratoplam.ToString().Replace(',', '.') + ",0," + aratoplam.ToString().Replace(',', '.') + "," + (Convert.ToDouble(geneltoplam) - Convert.ToDouble(aratoplam)).ToString().Replace(',', '.') + "," + geneltoplam.ToString().Replace(',', '.') + ",@depoId," + cari_hesap_islem_id + "," + frmAnasayfa.sistem.kullanici.kulllaniciid + ")", baglanti);
+                    string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString() + "',0," + aratoplam.ToString().Replace(',', '.') + ",0," + aratoplam.ToString().Replace(',', '.') + "," + (geneltoplam - aratoplam).ToString().Replace(',', '.') + "," + geneltoplam.ToString().Replace(',', '.') + ",@depoId," + cari_hesap_islem_id + "," + frmAnasayfa.sistem.kullanici.kullaniciid + ")", baglanti);
                 komut.Parameters.AddWithValue("@depoId", depo_id);
                 komut.Transaction = tnx;
                 // ExecuteNonQuery returns the number of affected rows. Zero marks the save as
                 // failed, so tnx is rolled back at the end.
-                bool deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                bool deger = komut.ExecuteNonQuery() != 0;
                 if (deger == false) islem = false;
 
 
                 // MUHATAP_ISLEM_ID points forward to the next id. After the increment below, that
                 // id is the first payment row, or the Kasa Dekontu row when there are no payments.
-                komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Perakende Satış Fişi','" + perakendesatisid.ToString() + "'," + geneltoplam.ToString().Replace(',', '.') + ",0,'',"+(cari_hesap_islem_id+1).ToString()+");", baglanti);
+                komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Perakende Satış Fişi','" + perakendesatisid + "'," + geneltoplam.ToString().Replace(',', '.') + ",0,'',"+(cari_hesap_islem_id+1).ToString()+");", baglanti);
                 komut.Transaction = tnx;
-                deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                deger = komut.ExecuteNonQuery() != 0;
                 if (deger == false) islem = false;
 
 
@@ -158,7 +158,7 @@ namespace NordeNo
                     komut.Parameters.AddWithValue("@isk2", urun.isk2);
                     komut.Parameters.AddWithValue("@isk3", urun.isk3);
                     komut.Transaction = tnx;
-                    deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                    deger = komut.ExecuteNonQuery() != 0;
                     if (deger == false) islem = false;
 
 
@@ -168,17 +168,17 @@ namespace NordeNo
                     son_id++;
                     // BIRIM_FIYATI adds the VAT rate kdv on top of the unit price: 50 with 18 gives
                     // 50 * 18 / 100 + 50 = 59.
-                    komut = new FbCommand("INSERT INTO STOK_ISLEM (STOK_ISLEM_ID,DEPO_ID,CARI_ID,STOK_ID,GIRIS_CIKIS,ISLEM_TURU,TARIH,MIKTAR,BIRIM_FIYATI,CARI_ISLEM_ID) VALUES (" + son_id + ",@depoId," + cari_id + ",@stokId,'ÇIKIŞ','Perakende Satış Fişi','" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + "'," + urun.miktar.ToString().Replace(',', '.') + "," + (Convert.ToDouble(urun.birimfiyati) * Convert.ToDouble(urun.kdv) / 100 + Convert.ToDouble(urun.birimfiyati)).ToString().Replace(',', '.') + ",@cariIslemId)", baglanti);
+                    komut = new FbCommand("INSERT INTO STOK_ISLEM (STOK_ISLEM_ID,DEPO_ID,CARI_ID,STOK_ID,GIRIS_CIKIS,ISLEM_TURU,TARIH,MIKTAR,BIRIM_FIYATI,CARI_ISLEM_ID) VALUES (" + son_id + ",@depoId," + cari_id + ",@stokId,'ÇIKIŞ','Perakende Satış Fişi','" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + "'," + urun.miktar.ToString().Replace(',', '.') + "," + (urun.birimfiyati * urun.kdv / 100 + urun.birimfiyati).ToString().Replace(',', '.') + ",@cariIslemId)", baglanti);
                     komut.Parameters.AddWithValue("@depoId", depo_id);
                     komut.Parameters.AddWithValue("@stokId", urun.stokid);
                     komut.Parameters.AddWithValue("@cariIslemId", cari_hesap_islem_id);
                     komut.Transaction = tnx;
-                    deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                    deger = komut.ExecuteNonQuery() != 0;
                     if (deger == false) islem = false;
                     // Keeps GEN_STOK_ISLEM_ID one ahead of the last STOK_ISLEM_ID written.
                     // Firebird generator values are not undone when tnx rolls back.
-                    FbCommand s = new FbCommand("SET GENERATOR GEN_STOK_ISLEM_ID TO " + (son_id + 1).ToString() + ";", frmAnasayfa.sistem.sql.baglanti);
-                    s.ExecuteNonQuery();
+                    FbCommand generatorKomutu = new FbCommand("SET GENERATOR GEN_STOK_ISLEM_ID TO " + (son_id + 1).ToString() + ";", frmAnasayfa.sistem.sql.baglanti);
+                    generatorKomutu.ExecuteNonQuery();
 
                 }
 
@@ -191,7 +191,7 @@ namespace NordeNo
                 if (toplam_alinan_kk_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("
-                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kredi Kartı','" + perakendesatisid.ToString() + "',0," + toplam_alinan_kk_odeme.ToString().Replace(',', '.') + ",'PERAKENDE SATIŞ KREDİ KARTI ÖDEMESİ'," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", baglanti);
+                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kredi Kartı','" + perakendesatisid + "',0," + toplam_alinan_kk_odeme.ToString().Replace(',', '.') + ",'PERAKENDE SATIŞ KREDİ KARTI ÖDEMESİ'," + (cari_hesap_islem_id + 1).ToString() + ");", baglanti);
                     komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
@@ -199,7 +199,7 @@ namespace NordeNo
                 if (toplam_alinan_nakit_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("
-                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Nakit','" + perakendesatisid.ToString() + "',0," + toplam_alinan_nakit_odeme.ToString().Replace(',', '.') + ",'PERAKENDE SATIŞ NAKİT ÖDEMESİ'," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", baglanti);
+                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Nakit','" + perakendesatisid + "',0," + toplam_alinan_nakit_odeme.ToString().Replace(',', '.') + ",'PERAKENDE SATIŞ NAKİT ÖDEMESİ'," + (cari_hesap_islem_id + 1).ToString() + ");", baglanti);
                     komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
@@ -208,7 +208,7 @@ namespace NordeNo
 
                 foreach (Odemeler odeme in odemeler)
                 {
-                    komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id.ToString() + ",@cariId,'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "',@islemTuru,'" + perakendesatisid.ToString() + "',0," + odeme.odenenTutar.ToString().Replace(',', '.') + ",@aciklama," + (Convert.ToInt32(cari_hesap_islem_id) + 1).ToString() + ");", baglanti);
+                    komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id.ToString() + ",@cariId,'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "',@islemTuru,'" + perakendesatisid + "',0," + odeme.odenenTutar.ToString().Replace(',', '.') + ",@aciklama," + (cari_hesap_islem_id + 1).ToString() + ");", baglanti);
                     komut.Parameters.AddWithValue("@cariId", odeme.cariId);
                     komut.Parameters.AddWithValue("@islemTuru", odeme.islemTuru ?? "");
                     komut.Parameters.AddWithValue("@aciklama", odeme.aciklama ?? "");
@@ -219,9 +219,9 @@ namespace NordeNo
 
                 // The Kasa Dekontu row is last and points back to the row before it (id - 1). It
                 // books geneltoplam as BORC under CARI_ID 0.
-                komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id + ",0,'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kasa Dekontu','" + perakendesatisid.ToString() + "'," + this.geneltoplam.ToString().Replace(',', '.') + ",0,''," + (cari_hesap_islem_id - 1).ToString() + ");", baglanti);
+                komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id + ",0,'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kasa Dekontu','" + perakendesatisid + "'," + this.geneltoplam.ToString().Replace(',', '.') + ",0,''," + (cari_hesap_islem_id - 1).ToString() + ");", baglanti);
                 komut.Transaction = tnx;
-                deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                deger = komut.ExecuteNonQuery() != 0;
                 if (deger == false) islem = false;
 
                 // Advances GEN_CARI_HESAP_ISLEM_ID from the highest ISLEM_ID readable on the
@@ -271,19 +271,19 @@ namespace NordeNo
                 perakendesatisid = son_id.ToString();
 
                 son_id_al("CARI_HESAP_ISLEM", "ISLEM_ID", "GEN_CARI_HESAP_ISLEM_ID");
-                cari_hesap_islem_id = Convert.ToInt32(son_id);
+                cari_hesap_islem_id = son_id;
 
                 komut = new FbCommand(@"INSERT INTO FATURALAR (FATURA_TURU,FATURA_ID,CARI_ID,FATURA_NO,TARIH,ISKONTO_ORANI,ARA_TOPLAM,ISKONTO,TOPLAM,KDV,GENEL_TOPLAM,DEPO_ID,CARI_ISLEM_ID) VALUES ('Gider Pusulası Faturası'," + perakendesatisid + "," + cari_id + "," + perakendesatisid + ",'" +
-                    string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString() + "',0," + aratoplam.ToString().Replace(',', '.') + ",0," + aratoplam.ToString().Replace(',', '.') + "," + (Convert.ToDouble(geneltoplam) - Convert.ToDouble(aratoplam)).ToString().Replace(',', '.') + "," + geneltoplam.ToString().Replace(',', '.') + ",@depoId," + cari_hesap_islem_id + ")", baglanti);
+                    string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString() + "',0," + aratoplam.ToString().Replace(',', '.') + ",0," + aratoplam.ToString().Replace(',', '.') + "," + (geneltoplam - aratoplam).ToString().Replace(',', '.') + "," + geneltoplam.ToString().Replace(',', '.') + ",@depoId," + cari_hesap_islem_id + ")", baglanti);
                 komut.Parameters.AddWithValue("@depoId", depo_id);
                 komut.Transaction = tnx;
-                bool deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                bool deger = komut.ExecuteNonQuery() != 0;
                 if (deger == false) islem = false;
 
 
-                komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Perakende Satış Fişi İADE','" + perakendesatisid.ToString() + "'," + geneltoplam.ToString().Replace(',', '.') + ",0,'',"+(cari_hesap_islem_id+1).ToString()+");", baglanti);
+                komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Perakende Satış Fişi İADE','" + perakendesatisid + "'," + geneltoplam.ToString().Replace(',', '.') + ",0,'',"+(cari_hesap_islem_id+1).ToString()+");", baglanti);
                 komut.Transaction = tnx;
-                deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                deger = komut.ExecuteNonQuery() != 0;
                 if (deger == false) islem = false;
 
 
@@ -301,7 +301,7 @@ namespace NordeNo
                     komut.Parameters.AddWithValue("@isk2", urun.isk2);
                     komut.Parameters.AddWithValue("@isk3", urun.isk3);
                     komut.Transaction = tnx;
-                    deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                    deger = komut.ExecuteNonQuery() != 0;
                     if (deger == false) islem = false;
 
 
@@ -309,15 +309,15 @@ namespace NordeNo
 
 
                     son_id++;
-                    komut = new FbCommand("INSERT INTO STOK_ISLEM (STOK_ISLEM_ID,DEPO_ID,CARI_ID,STOK_ID,GIRIS_CIKIS,ISLEM_TURU,TARIH,MIKTAR,BIRIM_FIYATI,CARI_ISLEM_ID) VALUES (" + son_id + ",@depoId," + cari_id + ",@stokId,'GİRİŞ','Perakende Satış Fişi İADE','" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + "'," + urun.miktar.ToString().Replace(',', '.') + "," + (Convert.ToDouble(urun.birimfiyati) * Convert.ToDouble(urun.kdv) / 100 + Convert.ToDouble(urun.birimfiyati)).ToString().Replace(',', '.') + ",@cariIslemId)", baglanti);
+                    komut = new FbCommand("INSERT INTO STOK_ISLEM (STOK_ISLEM_ID,DEPO_ID,CARI_ID,STOK_ID,GIRIS_CIKIS,ISLEM_TURU,TARIH,MIKTAR,BIRIM_FIYATI,CARI_ISLEM_ID) VALUES (" + son_id + ",@depoId," + cari_id + ",@stokId,'GİRİŞ','Perakende Satış Fişi İADE','" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + "'," + urun.miktar.ToString().Replace(',', '.') + "," + (urun.birimfiyati * urun.kdv / 100 + urun.birimfiyati).ToString().Replace(',', '.') + ",@cariIslemId)", baglanti);
                     komut.Parameters.AddWithValue("@depoId", depo_id);
                     komut.Parameters.AddWithValue("@stokId", urun.stokid);
                     komut.Parameters.AddWithValue("@cariIslemId", cari_hesap_islem_id);
                     komut.Transaction = tnx;
-                    deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                    deger = komut.ExecuteNonQuery() != 0;
                     if (deger == false) islem = false;
-                    FbCommand s = new FbCommand("SET GENERATOR GEN_STOK_ISLEM_ID TO " + (son_id + 1).ToString() + ";", frmAnasayfa.sistem.sql.baglanti);
-                    s.ExecuteNonQuery();
+                    FbCommand generatorKomutu = new FbCommand("SET GENERATOR GEN_STOK_ISLEM_ID TO " + (son_id + 1).ToString() + ";", frmAnasayfa.sistem.sql.baglanti);
+                    generatorKomutu.ExecuteNonQuery();
 
                 }
 
@@ -327,7 +327,7 @@ namespace NordeNo
                 if (toplam_alinan_kk_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("
-                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kredi Kartı','" + perakendesatisid.ToString() + "',0," + toplam_alinan_kk_odeme.ToString().Replace(',', '.') + ",'',"+(Convert.ToInt32(cari_hesap_islem_id)+1).ToString()+");", baglanti);
+                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kredi Kartı','" + perakendesatisid + "',0," + toplam_alinan_kk_odeme.ToString().Replace(',', '.') + ",'',"+(cari_hesap_islem_id+1).ToString()+");", baglanti);
                     komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
@@ -335,7 +335,7 @@ namespace NordeNo
                 if (toplam_alinan_nakit_odeme != 0)
                 {
                     komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES ("
-                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Nakit','" + perakendesatisid.ToString() + "',0," + toplam_alinan_nakit_odeme.ToString().Replace(',', '.') + ",'',"+(Convert.ToInt32(cari_hesap_islem_id)+1).ToString()+");", baglanti);
+                        + cari_hesap_islem_id.ToString() + "," + cari_id + ",'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Nakit','" + perakendesatisid + "',0," + toplam_alinan_nakit_odeme.ToString().Replace(',', '.') + ",'',"+(cari_hesap_islem_id+1).ToString()+");", baglanti);
                     komut.Transaction = tnx;
                     komut.ExecuteNonQuery();
                     cari_hesap_islem_id++;
@@ -343,9 +343,9 @@ namespace NordeNo
 
 
                 // Amount is in ALACAK here, the opposite side from the sale's Kasa Dekontu row.
-                komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id + ",0,'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kasa Dekontu','" + perakendesatisid.ToString() + "',0," + this.geneltoplam.ToString().Replace(',', '.') + ",''," + (cari_hesap_islem_id - 1).ToString() + ");", baglanti);
+                komut = new FbCommand(@"INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,TARIH,ISLEM_TURU,BELGE_NO,BORC,ALACAK,ACIKLAMA,MUHATAP_ISLEM_ID) VALUES (" + cari_hesap_islem_id + ",0,'" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(DateTime.Now.ToShortDateString())) + " " + DateTime.Now.ToShortTimeString().Substring(0, 5) + "','Kasa Dekontu','" + perakendesatisid + "',0," + this.geneltoplam.ToString().Replace(',', '.') + ",''," + (cari_hesap_islem_id - 1).ToString() + ");", baglanti);
                 komut.Transaction = tnx;
-                deger = komut.ExecuteNonQuery() == 0 ? false : true;
+                deger = komut.ExecuteNonQuery() != 0;
                 if (deger == false) islem = false;
 
                 son_id_al("CARI_HESAP_ISLEM", "ISLEM_ID", "GEN_CARI_HESAP_ISLEM_ID");

@@ -17,16 +17,16 @@ namespace NordeNo
         public bool stok_idlicek = false;
 
         public int stokid
-        { get { return t; } set { t = value; } }
+        { get { return _stokid; } set { _stokid = value; } }
         double toplami;
         string barkodu;
-        int t;
+        int _stokid;
         public double miktar
-        { get { return u; } set { u = value; } }
-        double u;
+        { get { return _miktar; } set { _miktar = value; } }
+        double _miktar;
         private double kdvsi
-        { get { return v; } set { v = value; } }
-        double v;
+        { get { return _kdv; } set { _kdv = value; } }
+        double _kdv;
         /// <summary>
         /// Setting the rate recomputes kdv_tutar from the current birimfiyati and miktar, e.g. 10 ×
         /// 2 / 100 × 18 = 3.6.
@@ -40,26 +40,26 @@ namespace NordeNo
               kdv_tutar = birimfiyati * miktar / 100 * kdvsi;
             }
         }
-        double w;
+        double _kdv_tutar;
         public double kdv_tutar
         {
-            get { return w; }
-            set { w = value; }
+            get { return _kdv_tutar; }
+            set { _kdv_tutar = value; }
         }
 
 
-        double y;
+        double _birimfiyati;
         public double birimfiyati
         {
-            get { return y; }
-            set { y = value; }
+            get { return _birimfiyati; }
+            set { _birimfiyati = value; }
         }
 
-        string aa;
+        string _birim;
         public string birim
         {
-            get { return aa; }
-            set { aa = value; }
+            get { return _birim; }
+            set { _birim = value; }
         }
 
         /// <summary>
@@ -77,23 +77,23 @@ namespace NordeNo
         
                }
 
-        double ab;
-        public double isk1 { get { return ab; } set { ab = value; } }
+        double _isk1;
+        public double isk1 { get { return _isk1; } set { _isk1 = value; } }
 
-        double ac;
-        public double isk2 { get { return ac; } set { ac = value; } }
+        double _isk2;
+        public double isk2 { get { return _isk2; } set { _isk2 = value; } }
 
-        double ad;
+        double _isk3;
         public double isk3
         {
-            get { return ad; }
-            set { ad = value; }
+            get { return _isk3; }
+            set { _isk3 = value; }
         }
-        string ae;
+        string _urunadi;
         public string urunadi
         {
-            get { return ae; }
-            set { ae = value; }
+            get { return _urunadi; }
+            set { _urunadi = value; }
         }
         public string barkod { get { return barkodu; } set { barkodu = value; if (stok_idlicek) stok_idlicek = false; else uruncek(); } }
 
@@ -229,8 +229,7 @@ namespace NordeNo
                     }
                     string barkodid = "";
                     double checksum = 0;
-                    string islem="";
-                    islem = "Select * From STOK_KARTLARI where BARCODE_ID=@barkod or upper(URUN_ADI)=@urunadi";
+                    string islem = "Select * From STOK_KARTLARI where BARCODE_ID=@barkod or upper(URUN_ADI)=@urunadi";
                     FbCommand myCommand = new FbCommand(islem, frmAnasayfa.sistem.sql.baglanti);
                     myCommand.Parameters.AddWithValue("@barkod", barkodu.Replace("'", "’"));
                     // The name is compared upper-cased; ToUpper follows the tr-TR culture set at
