@@ -79,32 +79,32 @@ namespace NordeNo
 
         /// <summary>
         /// Sends each item as a sale line, then a discount line when any discount applies.
-        /// iskontooron is a percentage taken off every line.
+        /// iskontooran is a percentage taken off every line.
         /// </summary>
-        public void UrunYazdir(BindingSource urunler, double iskontooron)
+        public void UrunYazdir(BindingSource urunler, double iskontooran)
         {
             ping();
             if(!kasiyerloginbool) kasiyerLogin();
             if (adminmodu) mod_degistir(false);
-            foreach (PerakendeSatisDetay x in urunler)
+            foreach (PerakendeSatisDetay urun in urunler)
             {
                 reqMem.UnitCode = "1"; //Birim kodu 1 slı
                 reqMem.ProcessType = "A1"; //Normal satıs ise
                 // Only VAT rates 0, 1, 8 and 18 map to a department. Any other rate keeps the
                 // DepartmentId left from the previous item.
-                if (x.kdv == Convert.ToDouble(0))
+                if (urun.kdv == 0)
                 {
                     reqMem.DepartmentId = "00"; //0. Departman
                 }
-                if (x.kdv == Convert.ToDouble(1))
+                if (urun.kdv == 1)
                 {
                     reqMem.DepartmentId = "01"; //1. Departman
                 }
-                if (x.kdv == Convert.ToDouble(8))
+                if (urun.kdv == 8)
                 {
                     reqMem.DepartmentId = "02"; //2. Departman
                 }
-                if (x.kdv == Convert.ToDouble(18))
+                if (urun.kdv == 18)
                 {
                     reqMem.DepartmentId = "03"; //3. Departman
                 }
@@ -116,17 +116,17 @@ namespace NordeNo
                     FbCommand cmd;
                     FbDataReader odr;
                     cmd = new FbCommand("Select STOK_GRUP From STOK_KARTLARI WHERE STOK_ID=@stokid", frmAnasayfa.sistem.sql.baglanti);
-                    cmd.Parameters.AddWithValue("@stokid", x.stokid);
+                    cmd.Parameters.AddWithValue("@stokid", urun.stokid);
                     odr = cmd.ExecuteReader();
-                    string stgrp = "X_x";
+                    string stokgrup = "X_x";
                     while (odr.Read())
                     {
-                        stgrp = odr["STOK_GRUP"].ToString();
+                        stokgrup = odr["STOK_GRUP"].ToString();
                     }
                     odr.Close();
                     cmd.Dispose();
                     cmd = new FbCommand("Select KISIM From STOK_GRUP_KARTLARI WHERE STOK_GRUP=@stokgrup", frmAnasayfa.sistem.sql.baglanti);
-                    cmd.Parameters.AddWithValue("@stokgrup", stgrp);
+                    cmd.Parameters.AddWithValue("@stokgrup", stokgrup);
                     odr = cmd.ExecuteReader();
                     while (odr.Read())
                     {
@@ -146,36 +146,36 @@ namespace NordeNo
                 }
                 reqMem.ItemName = "";
                 // The item name is cut to its first 20 characters.
-                int tut = 20;
-                if (x.urunadi.Length < 20)
+                int uzunluk = 20;
+                if (urun.urunadi.Length < 20)
                 {
-                    tut = x.urunadi.Length;
+                    uzunluk = urun.urunadi.Length;
                 }
-                for (int i = 0; i < tut; i++)
+                for (int i = 0; i < uzunluk; i++)
                 {
-                    reqMem.ItemName += x.urunadi[i]; //Adı
+                    reqMem.ItemName += urun.urunadi[i]; //Adı
                 }
-                reqMem.UnitCode = x.birim; //Birimi;
+                reqMem.UnitCode = urun.birim; //Birimi;
                 // Quantity goes in thousandths: 2.5 becomes "2500".
-                reqMem.Quantity = (Convert.ToDouble(x.miktar) * 1000).ToString(); //Miktarı 1000 ile çarpılması lazım
+                reqMem.Quantity = (urun.miktar * 1000).ToString(); //Miktarı 1000 ile çarpılması lazım
                 // Example: 3 × 10.00 at 18% gives 30.00 + 5.40 = 35.40.
-                double t = Math.Round(((x.miktar * x.birimfiyati) * Convert.ToDouble(x.kdv) / 100) + (x.miktar * x.birimfiyati), 2); //yuvarlanmıs kdvli tutar
-                if (iskontooron !=0)
+                double kdvliTutar = Math.Round(((urun.miktar * urun.birimfiyati) * urun.kdv / 100) + (urun.miktar * urun.birimfiyati), 2); //yuvarlanmıs kdvli tutar
+                if (iskontooran !=0)
                     {
                         // Amount goes in hundredths padded to 12 digits: 35.40 less 10% is 31.86,
                         // sent as "000000003186".
-                        reqMem.Amount = (Math.Round(((t - (t * iskontooron / 100))), 2) * 100).ToString().PadLeft(12, '0'); //Tutarı
+                        reqMem.Amount = (Math.Round(((kdvliTutar - (kdvliTutar * iskontooran / 100))), 2) * 100).ToString().PadLeft(12, '0'); //Tutarı
                     }
                     else
-                        reqMem.Amount = ((t) * 100).ToString().PadLeft(12, '0'); //Tutarı
+                        reqMem.Amount = ((kdvliTutar) * 100).ToString().PadLeft(12, '0'); //Tutarı
                 EI.SendCmd2ECR(Tags.CMD_ECR_SALE, reqMem, ref rspMem);
-                if (x.isk1 != 0 || x.isk2 != 0 || x.isk3 != 0 || iskontooron != 0)
+                if (urun.isk1 != 0 || urun.isk2 != 0 || urun.isk3 != 0 || iskontooran != 0)
                 {
                     reqMem.ProcessType = "A3"; //iskonto satışı
-                    // Discount is the list price minus x.toplam, plus VAT on it. Example: 30.00
+                    // Discount is the list price minus urun.toplam, plus VAT on it. Example: 30.00
                     // list, 27.00 total, 18% gives 3.54, sent as "000000000354".
-                    double isk = (x.miktar * x.birimfiyati) - x.toplam;
-                    isk += isk * Convert.ToDouble(x.kdv) / 100;
+                    double isk = (urun.miktar * urun.birimfiyati) - urun.toplam;
+                    isk += isk * urun.kdv / 100;
                     reqMem.Amount = (Math.Round(isk, 2) * 100).ToString().PadLeft(12, '0'); //Tutarı
                     EI.SendCmd2ECR(Tags.CMD_ECR_SALE, reqMem, ref rspMem);
                 }
@@ -228,16 +228,16 @@ namespace NordeNo
         /// SET_MODE is sent only when the requested mode differs from what ping reported. Otherwise
         /// the check below reads the ping reply.
         /// </summary>
-        public bool mod_degistir(bool admimodumu)
+        public bool mod_degistir(bool adminmodumu)
         {
             ping();
-            if (admimodumu && (adminmodu != admimodumu))
+            if (adminmodumu && (adminmodu != adminmodumu))
             {
                 reqMem.EcrMode = "03"; //Ecr admin moda geçtiğinde değiştirilecek mode bilgisi 03=Admin Mode, 02="expr" mode
                 EI.SendCmd2ECR(Tags.CMD_ECR_SET_MODE, reqMem, ref rspMem);
                 adminmodu = true;
             }
-            if (!admimodumu && (adminmodu != admimodumu))
+            if (!adminmodumu && (adminmodu != adminmodumu))
             {
                 reqMem.EcrMode = "02"; //Ecr admin moda geçtiğinde değiştirilecek mode bilgisi 03=Admin Mode, 02="expr" mode
                 EI.SendCmd2ECR(Tags.CMD_ECR_SET_MODE, reqMem, ref rspMem);
@@ -263,8 +263,7 @@ namespace NordeNo
         public void raporyazdir(bool x,bool z,bool eku)
         {
             ping();
-            bool adm = adminmodu;
-            if (!adm)
+            if (!adminmodu)
             {
                 mod_degistir(true);
             }
@@ -318,17 +317,17 @@ namespace NordeNo
         /// </summary>
         public void yazarkasaEslestir()
         {
-            int x;
+            int sonuc;
             #region usb
             if (posXAyarlar.Default.YazarkasaPort=="USB")
             {
                 cm = new PCPOSOKC.CommMedia();
                 EI = new EcrInterface();
                 cm.strSerialPort = posXAyarlar.Default.YazarkasaPort;
-                x = EI.COMM_Open(COMMTYPE.COMM_USBCOM, cm);
+                sonuc = EI.COMM_Open(COMMTYPE.COMM_USBCOM, cm);
                 // On open failure this returns before CMD_ECR_OPEN, with EI already replaced by
                 // the unopened instance.
-                if (x != 0)
+                if (sonuc != 0)
                 {
                     Sistem.hata = "PORT AÇMA HATASI!...";
                     Sistem.logyaz("Port açma hatası!... (USB)");
@@ -345,8 +344,8 @@ namespace NordeNo
                 cm.strServerAddr = posXAyarlar.Default.YazarkasaIPPort;
                 // Ethernet uses a fixed port, 41200. Only the address comes from settings.
                 cm.iServerPort = 41200;
-                x = EI.COMM_Open(COMMTYPE.COMM_ETHERNET, cm);
-                if (x != 0)
+                sonuc = EI.COMM_Open(COMMTYPE.COMM_ETHERNET, cm);
+                if (sonuc != 0)
                 {
                     Sistem.hata = "PORT AÇMA HATASI!...";
                     Sistem.logyaz("Port açma hatası!... (ETHERNET)");
