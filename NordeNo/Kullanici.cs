@@ -2,10 +2,9 @@ using FirebirdSql.Data.FirebirdClient;
 
 namespace NordeNo
 {
-    using Kasiyer = NordeNo.Sistem;
     public class Kullanici
     {
-        public string kulllaniciid, sifre, kullaniciadi, kullaniciadisoyadi;
+        public string kullaniciid, sifre, kullaniciadi, kullaniciadisoyadi;
         public bool login = false;
         public string sv = "H";
 
@@ -22,7 +21,7 @@ namespace NordeNo
                 FbDataReader mresult = mkomut.ExecuteReader();
                 while (mresult.Read())
                 {
-                    kulllaniciid = mresult["KULLANICI_ID"].ToString();
+                    kullaniciid = mresult["KULLANICI_ID"].ToString();
                     kullaniciadisoyadi = mresult["AD_SOYAD"].ToString();
                     sv = mresult["SV"].ToString();
                     login = true;
@@ -31,7 +30,7 @@ namespace NordeNo
                 }
                 mresult.Close();
             }
-            Kasiyer.hata = "Kullanıcı Adı veya Şifre Hatalı!...";
+            Sistem.hata = "Kullanıcı Adı veya Şifre Hatalı!...";
             return login;
 
 

@@ -39,7 +39,6 @@ namespace NordeNo
                     bulundu = true;
             }
         }
-        #region aaa
         public double borc
         {
             get
@@ -167,7 +166,6 @@ namespace NordeNo
         }
 
         #endregion
-        #endregion
         #region method
         /// <summary>
         /// Recomputes borc from the ledger totals for CARI_ID. It starts from zero so that repeated
@@ -231,7 +229,7 @@ namespace NordeNo
         /// </summary>
         public bool caricek()
         {
-            bool x = false;
+            bool sonuc = false;
             if ((CARI_ID != "") && (CARI_ID != null))
             {
                 try
@@ -252,17 +250,17 @@ namespace NordeNo
                         SEHIR = odr["SEHIR"].ToString();
                         UNVAN = odr["UNVAN"].ToString();
                         // Only the first matching row is used; the reader is closed below.
-                        x = true;
+                        sonuc = true;
                         break;
                     }
                     odr.Close();
                 }
                 catch (Exception)
                 {
-                    return x;
+                    return sonuc;
                 }
             }
-            return x;
+            return sonuc;
         }
         #endregion
     }

@@ -19,14 +19,14 @@ namespace NordeNo
         /// Opens a separate connection only to check the values; any failure gives false, and
         /// baglanti is not touched.
         /// </summary>
-        public bool veritabanitesti(string veritananiadi,string veritabanikullaniciadi, string veritabanisifresi, string yil,string ipadresi)
+        public bool veritabanitesti(string veritabaniadi,string veritabanikullaniciadi, string veritabanisifresi, string yil,string ipadresi)
         {
             try
             {
-               string ConnectionString = "User ID=" + veritabanikullaniciadi + ";Password=" + veritabanisifresi+ ";Database=" + ipadresi + ":c:\\garlaro\\ticari\\Database\\" + veritananiadi + "\\" + yil + "\\"+ veritananiadi + ".GDB; DataSource=localhost;Charset=NONE;";
-                FbConnection baga = new FbConnection(ConnectionString);
-                baga.Open();
-                baga.Close();
+               string ConnectionString = "User ID=" + veritabanikullaniciadi + ";Password=" + veritabanisifresi+ ";Database=" + ipadresi + ":c:\\garlaro\\ticari\\Database\\" + veritabaniadi + "\\" + yil + "\\"+ veritabaniadi + ".GDB; DataSource=localhost;Charset=NONE;";
+                FbConnection testBaglantisi = new FbConnection(ConnectionString);
+                testBaglantisi.Open();
+                testBaglantisi.Close();
             }
             catch (Exception)
             {
@@ -39,7 +39,7 @@ namespace NordeNo
         /// ConnectionString and baglanti are replaced before Open, so on false they hold the new,
         /// unopened values.
         /// </summary>
-        public bool veritabaniayarla(string veritananiadi, string veritabanikullaniciadi, string veritabanisifresi, string yil, string ipadresi)
+        public bool veritabaniayarla(string veritabaniadi, string veritabanikullaniciadi, string veritabanisifresi, string yil, string ipadresi)
         {
             try
             {
@@ -52,7 +52,7 @@ namespace NordeNo
                     
                    
                 }
-                ConnectionString = "User ID=" + veritabanikullaniciadi + ";Password=" + veritabanisifresi + ";Database=" + ipadresi  + ":c:\\garlaro\\ticari\\Database\\" + veritananiadi + "\\" + yil + "\\" + veritananiadi + ".GDB; DataSource=localhost;Charset=NONE;";
+                ConnectionString = "User ID=" + veritabanikullaniciadi + ";Password=" + veritabanisifresi + ";Database=" + ipadresi  + ":c:\\garlaro\\ticari\\Database\\" + veritabaniadi + "\\" + yil + "\\" + veritabaniadi + ".GDB; DataSource=localhost;Charset=NONE;";
                 baglanti = new FbConnection(ConnectionString);
                 baglanti.Open();
 
