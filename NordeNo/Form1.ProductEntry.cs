@@ -24,22 +24,22 @@ namespace NordeNo
                 // The cached panel and tab pages are never added to this form directly. A Windows
                 // Forms control can belong to only one parent, so adding a cached button here
                 // would take it out of the cache. Each one is copied into a new control instead.
-                foreach (Control a in Sistem.panel.Controls)
+                foreach (Control kontrol in Sistem.panel.Controls)
                 {
                     try
                     {
                         // Only Button children are copied. The cast fails for any other control,
                         // and the empty catch skips it.
-                        Button a1 = (Button)a;
+                        Button kaynak = (Button)kontrol;
                         Button b = new Button();
-                        b.Name= a1.Name;
-                        b.Text = a1.Text;
-                        b.Location =a1.Location ;
-                        b.Size =a1.Size ;
-                        b.BackColor = a1.BackColor;
+                        b.Name= kaynak.Name;
+                        b.Text = kaynak.Text;
+                        b.Location =kaynak.Location ;
+                        b.Size =kaynak.Size ;
+                        b.BackColor = kaynak.BackColor;
                         sira++;
-                        b.Anchor = a1.Anchor ;
-                        b.Font = a1.Font;
+                        b.Anchor = kaynak.Anchor ;
+                        b.Font = kaynak.Font;
                         // A copied control does not carry the Click handler, so it is attached
                         // again here. The copies built for the cache never get one.
                         b.Click += kategori_butonuna_tiklaninca;
@@ -50,48 +50,48 @@ namespace NordeNo
 
                     }
                 }
-                foreach (XtraTabPage xt2 in Sistem.xt)
+                foreach (XtraTabPage sayfa in Sistem.xt)
                 {
-                    XtraTabPage xt3 = new DevExpress.XtraTab.XtraTabPage();
-                    xtraTabControl1.TabPages.Add(xt3);
+                    XtraTabPage yeniSayfa = new DevExpress.XtraTab.XtraTabPage();
+                    xtraTabControl1.TabPages.Add(yeniSayfa);
                     // The copies scroll as the first window's pages do.
-                    xt3.AutoScroll = true;
-                    xt3.Text = xt2.Text;
-                    xt3.Name = xt2.Name;
-                    foreach (Control a in xt2.Controls)
+                    yeniSayfa.AutoScroll = true;
+                    yeniSayfa.Text = sayfa.Text;
+                    yeniSayfa.Name = sayfa.Name;
+                    foreach (Control kontrol in sayfa.Controls)
                     {
                         try
                         {
                             // Only SimpleButton children are copied. Any other control fails the
                             // cast and is skipped.
-                            SimpleButton a1 = (SimpleButton)a;
-                            SimpleButton xt4 = new SimpleButton();
-                            xt4.Text = a1.Text;
-                            xt4.Name = a1.Name;
-                            xt4.Size = a1.Size;
-                            xt4.AllowHtmlDraw = a1.AllowHtmlDraw;
-                            xt4.Appearance.TextOptions.WordWrap =
-                                a1.Appearance.TextOptions.WordWrap;
-                            xt4.AutoWidthInLayoutControl = a1.AutoWidthInLayoutControl;
+                            SimpleButton kaynak = (SimpleButton)kontrol;
+                            SimpleButton buton = new SimpleButton();
+                            buton.Text = kaynak.Text;
+                            buton.Name = kaynak.Name;
+                            buton.Size = kaynak.Size;
+                            buton.AllowHtmlDraw = kaynak.AllowHtmlDraw;
+                            buton.Appearance.TextOptions.WordWrap =
+                                kaynak.Appearance.TextOptions.WordWrap;
+                            buton.AutoWidthInLayoutControl = kaynak.AutoWidthInLayoutControl;
                              
-                         xt4.Name = a1.Name  ;
-                        xt4.AutoSize = a1.AutoSize;
-                        xt4.Appearance.TextOptions.WordWrap = a1.Appearance.TextOptions.WordWrap  ;
-                        xt4.ImageToTextAlignment = a1.ImageToTextAlignment ;
-                        xt4.Appearance.TextOptions.VAlignment = a1.Appearance.TextOptions.VAlignment;
-                        xt4.AutoSize = a1.AutoSize ;
+                         buton.Name = kaynak.Name  ;
+                        buton.AutoSize = kaynak.AutoSize;
+                        buton.Appearance.TextOptions.WordWrap = kaynak.Appearance.TextOptions.WordWrap  ;
+                        buton.ImageToTextAlignment = kaynak.ImageToTextAlignment ;
+                        buton.Appearance.TextOptions.VAlignment = kaynak.Appearance.TextOptions.VAlignment;
+                        buton.AutoSize = kaynak.AutoSize ;
             
-                        xt4.Image = a1.Image;
+                        buton.Image = kaynak.Image;
                        
-                        xt4.Font = a1.Font;
-                        xt4.Name = a1.Name;
-                        xt4.BackColor = a1.BackColor;
-                        xt4.Location= a1.Location ;
+                        buton.Font = kaynak.Font;
+                        buton.Name = kaynak.Name;
+                        buton.BackColor = kaynak.BackColor;
+                        buton.Location= kaynak.Location ;
                         
                          // The handler is reattached for the same reason as on the category
                          // copies.
-                         xt4.Click += urun_butonuna_tiklaninca;
-                          xt3.Controls.Add(xt4);
+                         buton.Click += urun_butonuna_tiklaninca;
+                          yeniSayfa.Controls.Add(buton);
                         }
                         catch(Exception e)
                         {
@@ -118,7 +118,6 @@ namespace NordeNo
           
           int x = 0;
           int y = 10;
-          int xy = Convert.ToInt32(Math.Ceiling(Math.Sqrt(7)));
           // One generator for all the buttons: new ones made in the same tick repeat the same colours.
           Random rastgele = new Random();
           //kategorilere butonları atıyoruz
@@ -163,8 +162,6 @@ namespace NordeNo
               b.Font=new Font(b.Font.FontFamily.Name, 10);
               b.Location = new System.Drawing.Point(x, y);
               pnlKategoriler.Controls.Add(b);
-              x += b.Width + 5;
-              
               x = 0;
               // Category buttons are stacked in one column, 22 px apart, starting at y = 10.
               y += 22;
@@ -176,20 +173,20 @@ namespace NordeNo
             kategori_boyut_ayarlama();
               PanelControl p = new DevExpress.XtraEditors.PanelControl();
 
-              foreach (Control a in pnlKategoriler.Controls)
+              foreach (Control kontrol in pnlKategoriler.Controls)
             {
                 try
                 {
-                    Button a1 = (Button)a;
+                    Button kaynak = (Button)kontrol;
                     Button b = new Button();
-                    b.Name = a1.Name;
-                    b.Text = a1.Text;
-                    b.Location = a1.Location;
-                    b.Size = a1.Size;
+                    b.Name = kaynak.Name;
+                    b.Text = kaynak.Text;
+                    b.Location = kaynak.Location;
+                    b.Size = kaynak.Size;
                     sira++;
-                    b.BackColor = a1.BackColor;
-                    b.Anchor = a1.Anchor;
-                    b.Font = a1.Font;
+                    b.BackColor = kaynak.BackColor;
+                    b.Anchor = kaynak.Anchor;
+                    b.Font = kaynak.Font;
                     p.Controls.Add(b);
                 }
                 catch (Exception e)
@@ -202,38 +199,38 @@ namespace NordeNo
       
             // Every tab page is copied into a new page for Sistem.xt, for the same single-parent
             // reason. The live pages stay on this form, and the copies serve later windows.
-            for (int a = 0; a < xtraTabControl1.TabPages.Count; a++)
+            for (int i = 0; i < xtraTabControl1.TabPages.Count; i++)
             {
                XtraTabPage xt =new DevExpress.XtraTab.XtraTabPage();
-                    xt.Text=xtraTabControl1.TabPages[a].Text;
-                    xt.Name = xtraTabControl1.TabPages[a].Name;
-                    foreach (Control ax in xtraTabControl1.TabPages[a].Controls)
+                    xt.Text=xtraTabControl1.TabPages[i].Text;
+                    xt.Name = xtraTabControl1.TabPages[i].Name;
+                    foreach (Control kontrol in xtraTabControl1.TabPages[i].Controls)
                      {
 
                          try
                          {
-                             SimpleButton a1 = (SimpleButton)ax;
-                             SimpleButton xt4 = new SimpleButton();
-                             xt4.Text = a1.Text;
-                             xt4.Name = a1.Name;
-                             xt4.Size = a1.Size;
-                             xt4.AllowHtmlDraw = a1.AllowHtmlDraw;
-                             xt4.Appearance.TextOptions.WordWrap =
-                                 a1.Appearance.TextOptions.WordWrap;
-                             xt4.AutoWidthInLayoutControl = a1.AutoWidthInLayoutControl;
+                             SimpleButton kaynak = (SimpleButton)kontrol;
+                             SimpleButton buton = new SimpleButton();
+                             buton.Text = kaynak.Text;
+                             buton.Name = kaynak.Name;
+                             buton.Size = kaynak.Size;
+                             buton.AllowHtmlDraw = kaynak.AllowHtmlDraw;
+                             buton.Appearance.TextOptions.WordWrap =
+                                 kaynak.Appearance.TextOptions.WordWrap;
+                             buton.AutoWidthInLayoutControl = kaynak.AutoWidthInLayoutControl;
 
-             xt4.Name = a1.Name  ;
-            xt4.AutoSize = a1.AutoSize;
-            xt4.Appearance.TextOptions.WordWrap = a1.Appearance.TextOptions.WordWrap  ;
-            xt4.ImageToTextAlignment = a1.ImageToTextAlignment ;
-            xt4.Appearance.TextOptions.VAlignment = a1.Appearance.TextOptions.VAlignment;
-            xt4.AutoSize = a1.AutoSize ;
+             buton.Name = kaynak.Name  ;
+            buton.AutoSize = kaynak.AutoSize;
+            buton.Appearance.TextOptions.WordWrap = kaynak.Appearance.TextOptions.WordWrap  ;
+            buton.ImageToTextAlignment = kaynak.ImageToTextAlignment ;
+            buton.Appearance.TextOptions.VAlignment = kaynak.Appearance.TextOptions.VAlignment;
+            buton.AutoSize = kaynak.AutoSize ;
             
-            xt4.Image = a1.Image;
-            xt4.Font = a1.Font;
-            xt4.BackColor = a1.BackColor;
-            xt4.Location = a1.Location;
-            xt.Controls.Add( xt4);
+            buton.Image = kaynak.Image;
+            buton.Font = kaynak.Font;
+            buton.BackColor = kaynak.BackColor;
+            buton.Location = kaynak.Location;
+            xt.Controls.Add( buton);
                          }
                          catch (Exception e){
                         
@@ -261,8 +258,8 @@ namespace NordeNo
             {
                 frmFiyatGor.urunadi = psatisdetay.urunadi;
                 frmFiyatGor.fiyati = psatisdetay.birimfiyati;
-                frmFiyatGor j = new frmFiyatGor();
-                j.ShowDialog();
+                frmFiyatGor fiyatGor = new frmFiyatGor();
+                fiyatGor.ShowDialog();
                 fiyatgor = false;
 
 
@@ -274,14 +271,14 @@ namespace NordeNo
             // say follows bindingSource1 order and is used as the grid row handle. This only holds
             // while the grid rows are in the same order as the list.
             int say=0;
-            foreach (PerakendeSatisDetay a in bindingSource1)
+            foreach (PerakendeSatisDetay satir in bindingSource1)
             {
                // A product already on the list gets the quantity added to its existing line
                // instead of a second line.
-               if(a.stokid==psatisdetay.stokid)
+               if(satir.stokid==psatisdetay.stokid)
                    {
-                    a.miktar += miktar;
-                    lsturunlergrid.SetRowCellValue(say, "miktar", a.miktar);
+                    satir.miktar += miktar;
+                    lsturunlergrid.SetRowCellValue(say, "miktar", satir.miktar);
                      satir_toplami(say);
                     txtBarkod.Text = "";
                     // A typed amount applies to one item here too.
@@ -340,12 +337,12 @@ namespace NordeNo
         {
             AutoCompleteStringCollection myData = new AutoCompleteStringCollection();
             FbCommand kayit = new FbCommand("Select URUN_ADI From STOK_KARTLARI", frmAnasayfa.sistem.sql.baglanti);
-            FbDataReader a1 = kayit.ExecuteReader();
-            while (a1.Read())
+            FbDataReader oku = kayit.ExecuteReader();
+            while (oku.Read())
             {
-                myData.Add(a1["URUN_ADI"].ToString());
+                myData.Add(oku["URUN_ADI"].ToString());
             }
-            a1.Close();
+            oku.Close();
          
             try
             {
@@ -384,8 +381,8 @@ namespace NordeNo
         public void musteri_sec()
         {
             
-            frmMusteriSeci frm3 = new frmMusteriSeci();
-            frm3.ShowDialog();
+            frmMusteriSeci musteriSec = new frmMusteriSeci();
+            musteriSec.ShowDialog();
             // If nothing was chosen and the current customer is already found, that customer
             // stays. Otherwise the dialog keeps reopening until a customer is found.
             if (frmMusteriSeci.secilencari != "" || !mus.bulundu)
@@ -393,7 +390,7 @@ namespace NordeNo
                 mus.CARIID = frmMusteriSeci.secilencari;
                     while (!mus.bulundu)
                     {
-                        frm3.ShowDialog();
+                        musteriSec.ShowDialog();
                         mus.CARIID = frmMusteriSeci.secilencari;
                     }
                 }
@@ -407,12 +404,12 @@ namespace NordeNo
 
         public void fontayarla()
         {
-            for (int a = 0; a < lsturunlergrid.Columns.Count; a++)
+            for (int i = 0; i < lsturunlergrid.Columns.Count; i++)
             {
 
                  // Row height is three times the font size, so size 12 gives 36 px rows.
                  lsturunlergrid.RowHeight = posXAyarlar.Default.lstUrunlerFontBuyuklugu * 3;
-                 lsturunlergrid.Columns[a].AppearanceCell.Font = new Font(colbirim.AppearanceCell.Font.FontFamily,posXAyarlar.Default.lstUrunlerFontBuyuklugu);
+                 lsturunlergrid.Columns[i].AppearanceCell.Font = new Font(colbirim.AppearanceCell.Font.FontFamily,posXAyarlar.Default.lstUrunlerFontBuyuklugu);
                 
             }
          }
@@ -582,19 +579,19 @@ namespace NordeNo
               if (txtBarkod.Text[0] == '+')
               {
                   frmAnasayfa.sistem.musteriler = new BindingSource();
-                   FbCommand k = new FbCommand("Select CARI_ID From CARI_HESAP_KARTLARI where CARI_GRUP=4 and CARI_KOD=@carikod", frmAnasayfa.sistem.sql.baglanti);
-                   k.Parameters.AddWithValue("@carikod", txtBarkod.Text.Substring(1, txtBarkod.Text.Length - 1));
-            FbDataReader a = k.ExecuteReader();
-            while (a.Read())
+                   FbCommand komut = new FbCommand("Select CARI_ID From CARI_HESAP_KARTLARI where CARI_GRUP=4 and CARI_KOD=@carikod", frmAnasayfa.sistem.sql.baglanti);
+                   komut.Parameters.AddWithValue("@carikod", txtBarkod.Text.Substring(1, txtBarkod.Text.Length - 1));
+            FbDataReader oku = komut.ExecuteReader();
+            while (oku.Read())
             {
                 musteri cari = new musteri();
-                cari.CARIID = a["CARI_ID"].ToString();
+                cari.CARIID = oku["CARI_ID"].ToString();
                 if (cari.bulundu)
                 {
 
 
-                    mus.CARIID = a["CARI_ID"].ToString();
-                    psatis.cari_id = Convert.ToInt32(a["CARI_ID"].ToString());
+                    mus.CARIID = oku["CARI_ID"].ToString();
+                    psatis.cari_id = Convert.ToInt32(oku["CARI_ID"].ToString());
                     mus.borc_alacak();
                     lblMusteriBilgileri.Text = "Sn: " + mus.UNVAN + " Bakiye:" + mus.borcu;
 
@@ -602,7 +599,7 @@ namespace NordeNo
                 }
 
             }
-            a.Close();
+            oku.Close();
             txtBarkod.Text = "";
               }
                   
@@ -618,8 +615,8 @@ namespace NordeNo
                 {
                     frmFiyatGor.urunadi = psatisdetay.urunadi;
                     frmFiyatGor.fiyati = psatisdetay.birimfiyati;
-                    frmFiyatGor j = new frmFiyatGor();
-                    j.ShowDialog();
+                    frmFiyatGor fiyatGor = new frmFiyatGor();
+                    fiyatGor.ShowDialog();
                     fiyatgor = false;
 
 
@@ -629,12 +626,12 @@ namespace NordeNo
 
 
                     int say = 0;
-                    foreach (PerakendeSatisDetay a in bindingSource1)
+                    foreach (PerakendeSatisDetay satir in bindingSource1)
                     {
-                        if (a.stokid == psatisdetay.stokid)
+                        if (satir.stokid == psatisdetay.stokid)
                         {
-                            a.miktar += miktar;
-                            lsturunlergrid.SetRowCellValue(say, "miktar", a.miktar);
+                            satir.miktar += miktar;
+                            lsturunlergrid.SetRowCellValue(say, "miktar", satir.miktar);
                             satir_toplami(say);
 
 
@@ -734,11 +731,9 @@ namespace NordeNo
                 sayi--;
                 if (sayi > 0  && txtBarkod.Text[sayi]=='*')
                 {
-                    int a = txtBarkod.Text.Length - 1;
-                    
-                    string b = txtBarkod.Text.Replace('.', ',');
-                    b = b.Substring(0, a);
-                    miktar = Convert.ToDouble(b);
+                    string metin = txtBarkod.Text.Replace('.', ',');
+                    metin = metin.Substring(0, sayi);
+                    miktar = Convert.ToDouble(metin);
                     txtBarkod.Text = "";
                 }
                 
@@ -758,10 +753,10 @@ namespace NordeNo
                 // Rates from 0 to 100 inclusive are accepted. A rate outside that range clears
                 // both the discount and the rate and shows "0". Text that is not a number is
                 // ignored by the catch.
-                double a = Convert.ToDouble(txtIskontoOrani.Text);
-                if (a <= 100 && a >= 0)
+                double oran = Convert.ToDouble(txtIskontoOrani.Text);
+                if (oran <= 100 && oran >= 0)
                     {
-                        psatis.iskontoorani = a;
+                        psatis.iskontoorani = oran;
                         hesapla();
                     }
                     else

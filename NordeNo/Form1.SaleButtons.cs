@@ -46,15 +46,10 @@ namespace NordeNo {
             // Yeni en ve boyudu alıyoruz.
             float yeni_en = ct_genislik / en;
             float yeni_boy = ct_yukseklik / boy;
-            // Form ın yeni boyutu
-            float en_form_yeni = this.Size.Width;
-            float boy_form_yeni = this.Size.Height;
             // Şimdi dönüyoruz.
             for (int i = 0; i < xtraTabControl1.TabPages.Count; i++) {
                 foreach (SimpleButton item in xtraTabControl1.TabPages[i].Controls) {
                     try {
-                        string font_adi = item.Font.SystemFontName;
-                        float font_size = item.Font.Size;
                         float X_LOC = item.Location.X;
                         float Y_LOC = item.Location.Y;
                         float WIDTH = item.Size.Width;
@@ -75,10 +70,9 @@ namespace NordeNo {
 
         private void btnUrunSil_Click(object sender, EventArgs e) {
             foreach (PerakendeSatisDetay urun in bindingSource1) {
-                int s = urun.stokid;
                 // Matches by stokid against the focused grid row and removes only the first
                 // matching line, then recalculates the totals.
-                if (s.ToString() == lsturunlergrid.GetRowCellValue(lsturunlergrid.FocusedRowHandle, "stokid").ToString()) {
+                if (urun.stokid.ToString() == lsturunlergrid.GetRowCellValue(lsturunlergrid.FocusedRowHandle, "stokid").ToString()) {
                     bindingSource1.Remove(urun);
                     hesapla();
                     break;
@@ -274,25 +268,25 @@ namespace NordeNo {
             report.RegisterData(satisbilgileri, "satisbilgileri");
 
             // Satış Bilgileri
-            DataTable PerakendeSatis = new DataTable();
-            PerakendeSatis.Clear();
-            PerakendeSatis.Columns.Add("tarih", typeof(string));
-            PerakendeSatis.Columns.Add("aratoplam", typeof(string));
-            PerakendeSatis.Columns.Add("kdv", typeof(string));
-            PerakendeSatis.Columns.Add("toplam", typeof(string));
-            PerakendeSatis.Columns.Add("iskonto", typeof(string));
-            PerakendeSatis.Columns.Add("iskontotutar", typeof(string));
-            PerakendeSatis.Columns.Add("fisno", typeof(string));
+            DataTable perakendeSatis = new DataTable();
+            perakendeSatis.Clear();
+            perakendeSatis.Columns.Add("tarih", typeof(string));
+            perakendeSatis.Columns.Add("aratoplam", typeof(string));
+            perakendeSatis.Columns.Add("kdv", typeof(string));
+            perakendeSatis.Columns.Add("toplam", typeof(string));
+            perakendeSatis.Columns.Add("iskonto", typeof(string));
+            perakendeSatis.Columns.Add("iskontotutar", typeof(string));
+            perakendeSatis.Columns.Add("fisno", typeof(string));
 
             mus.borc_alacak();
 
             // Called before son_id is read for the fiş number below.
-            NordeNo.PerakendeSatis.son_id_al("PERAKENDE_SATIS_FISLERI", "SATIS_FISI_ID", "GEN_PERAKENDE_SATIS_FISLERI_ID"
+            PerakendeSatis.son_id_al("PERAKENDE_SATIS_FISLERI", "SATIS_FISI_ID", "GEN_PERAKENDE_SATIS_FISLERI_ID"
 );
             // The printed fiş number is the last generated sale id modulo PSBilgiFisiFisNoLimit,
             // so it wraps around. For example, id 1234 with a limit of 1000 prints "234".
-            PerakendeSatis.Rows.Add(DateTime.Now, txtAraToplam.Text, txtkdvtutar.Text, txtGtoplam.Text, txtIskontoOrani.Text, txtIskonto.Text, (NordeNo.PerakendeSatis.son_id % posXAyarlar.Default.PSBilgiFisiFisNoLimit).ToString());
-            report.RegisterData(PerakendeSatis, "perakendeSatis");
+            perakendeSatis.Rows.Add(DateTime.Now, txtAraToplam.Text, txtkdvtutar.Text, txtGtoplam.Text, txtIskontoOrani.Text, txtIskonto.Text, (PerakendeSatis.son_id % posXAyarlar.Default.PSBilgiFisiFisNoLimit).ToString());
+            report.RegisterData(perakendeSatis, "perakendeSatis");
             report.Print();
             report.Dispose();
         }
@@ -484,11 +478,11 @@ namespace NordeNo {
 
         private void pnlButonlar_SizeChanged(object sender, EventArgs e) {
 
-            int a;
+            int yukseklik;
             // Five rows of buttons share the panel height with 6 px gaps, starting at 3. A 500 px
             // panel gives 94 px buttons at tops 3, 103, 203, 303 and 403.
-            btnSatisBitir.Height = a = btnUruniade.Height = btnFiyatGor.Height = btnFormuTemizle.Height = btnSatisBeklet.Height = btnUrunSil.Height = btnSatisElemani.Height = btnMiktar.Height = btnVeresiye.Height = btnSatisEkranlari.Height = btnRapor.Height = btnSmsGonder.Height = btnCikis.Height= btnTahsilat.Height = (pnlButonlar.Height / 5) - 6;
-            btnParcaliOdeme.Height = a;
+            btnSatisBitir.Height = yukseklik = btnUruniade.Height = btnFiyatGor.Height = btnFormuTemizle.Height = btnSatisBeklet.Height = btnUrunSil.Height = btnSatisElemani.Height = btnMiktar.Height = btnVeresiye.Height = btnSatisEkranlari.Height = btnRapor.Height = btnSmsGonder.Height = btnCikis.Height= btnTahsilat.Height = (pnlButonlar.Height / 5) - 6;
+            btnParcaliOdeme.Height = yukseklik;
             btnUruniade.Top = btnParcaliOdeme.Top = btnSatisBitir.Top = 3;
             btnSatisBeklet.Top = btnFormuTemizle.Top = btnFiyatGor.Top = btnParcaliOdeme.Height + btnParcaliOdeme.Top + 6;
             btnMiktar.Top = btnSatisElemani.Top = btnUrunSil.Top = btnSatisBeklet.Height + btnSatisBeklet.Top + 6;

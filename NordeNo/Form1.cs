@@ -165,7 +165,7 @@ namespace NordeNo
         private System.Windows.Forms.WebBrowser webBrowser1;
         private DevExpress.XtraEditors.SimpleButton btnVeresiye;
 
-        private XmlSerializer x = new XmlSerializer(typeof(List<PerakendeSatisDetay>));
+        private XmlSerializer xmlSerializer = new XmlSerializer(typeof(List<PerakendeSatisDetay>));
         private int sira = 0;
         private int toplam_cekilen = 0;
         private string lsturunlerdosyasi = Application.StartupPath + @"\data\lsturunler.xml";
@@ -463,15 +463,15 @@ namespace NordeNo
             if (adet == 0) return;
 
             // The margins of 10 and 55 pixels leave room for the tab control's border and header.
-            int uh = (xtraTabControl1.Width - 10);
-            int uy = (xtraTabControl1.Height - 55);
+            int alanGenisligi = (xtraTabControl1.Width - 10);
+            int alanYuksekligi = (xtraTabControl1.Height - 55);
 
             // The buttons form a square grid with ceil(sqrt(adet)) rows and columns.
-            // Convert.ToInt32 rounds to nearest. Example: adet 7, tab 810x455 gives uh 800, uy 400
-            // and 3 cells per side, so bh = 133 - 5 = 128 and bw = 267 - 5 = 262, which is then
-            // capped at 200.
-            int bh = Convert.ToInt32(uy / Math.Ceiling(Math.Sqrt(adet)))-5;
-            int bw = Convert.ToInt32(uh / Math.Ceiling(Math.Sqrt(adet)))-5;
+            // Convert.ToInt32 rounds to nearest. Example: adet 7, tab 810x455 gives alanGenisligi 800,
+            // alanYuksekligi 400 and 3 cells per side, so bh = 133 - 5 = 128 and bw = 267 - 5 = 262,
+            // which is then capped at 200.
+            int bh = Convert.ToInt32(alanYuksekligi / Math.Ceiling(Math.Sqrt(adet)))-5;
+            int bw = Convert.ToInt32(alanGenisligi / Math.Ceiling(Math.Sqrt(adet)))-5;
             if (bh > 200)
                 bh = 200;
             if (bw > 200)
@@ -482,18 +482,15 @@ namespace NordeNo
             fcmd = new FbCommand("Select STOK_ID,URUN_ADI From STOK_KARTLARI WHERE STOK_GRUP=@kategori", frmAnasayfa.sistem.sql.baglanti);
             fcmd.Parameters.AddWithValue("@kategori", kategori);
             FbDataReader fdrx = fcmd.ExecuteReader();
-            int x = (xtraTabControl1.Width - 20) / 2;
-            int y = (xtraTabControl1.Height - 20) / 4;
-            int ccc = 0;
-            int a = 5,k=10;
-            int s = Convert.ToInt32(Math.Ceiling(Math.Sqrt(7)));
+            int sayac = 0;
+            int x = 5,y=10;
             while (fdrx.Read())
             {
                 UrunButton pb = new UrunButton();
                 pb.AllowHtmlDraw = DefaultBoolean.True;
                 pb.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
                 pb.AutoWidthInLayoutControl = true;
-                pb.Name = ccc.ToString();
+                pb.Name = sayac.ToString();
                 pb.AutoSize = false;
                 pb.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
                 pb.ImageToTextAlignment = ImageAlignToText.LeftBottom;
@@ -537,24 +534,24 @@ namespace NordeNo
                 }
 
                 pb.Font = new Font(pb.Font.FontFamily.Name, 8);
-                pb.Location = new Point(a, k);
+                pb.Location = new Point(x, y);
                 tp.Controls.Add(pb);
                 pb.Font = new Font(pb.Font.Name, pb.Font.Size, FontStyle.Bold);
-                a += pb.Width + 5;
+                x += pb.Width + 5;
                 // After each button the next x position moves right. When another button of width
                 // bw would pass the tab control's edge, the next one starts a new row at x = 5,
                 // one button height plus 5 lower.
-                if (a + bw > this.xtraTabControl1.Width)
+                if (x + bw > this.xtraTabControl1.Width)
                 {
-                    a = 5;
-                    k += pb.Height + 5;
+                    x = 5;
+                    y += pb.Height + 5;
                 }
                 pb.BackgroundImageLayout = ImageLayout.Stretch;
                 // This last assignment decides the font: the family so far, at the size from
                 // PSUrunlerFontNuyuklugu.
                 pb.Font = new Font(pb.Font.FontFamily, posXAyarlar.Default.PSUrunlerFontNuyuklugu);
                 pb.Click += new EventHandler(urun_butonuna_tiklaninca);
-                ccc++;
+                sayac++;
             }
             fdrx.Close();
         }
