@@ -9,7 +9,7 @@ namespace belvoNia
     public partial class bilgi : Form
     {
         String ConnectionString = "User ID=SYSDBA;Password=masterkey;Database=localhost:C:\\GarlaRo\\Ticari\\Database\\FIRMA\\2017\\FIRMA.GDB; DataSource=localhost;Charset=NONE;";
-        String metn = "";
+        String metin = "";
 
         public bilgi()
         {
@@ -19,8 +19,8 @@ namespace belvoNia
         {
             microChart1.DataPoints.Clear();
             int max = -1;
-            String max2 = "-1";
-            String str_max = "";
+            String maxCariId = "-1";
+            String maxUnvan = "";
             FbCommand cmd = new FbCommand("SELECT CARI_ID,UNVAN FROM CARI_HESAP_KARTLARI", baglanti);
             FbDataReader dr = cmd.ExecuteReader();
             while (dr.Read())
@@ -43,32 +43,30 @@ namespace belvoNia
                 if (sayi > max)
                 {
                     max = sayi;
-                    str_max = dr["UNVAN"].ToString();
-                    max2 = dr["CARI_ID"].ToString();
+                    maxUnvan = dr["UNVAN"].ToString();
+                    maxCariId = dr["CARI_ID"].ToString();
                 }
             }
 
             dr.Close();
-            Object m = btnalisverisyapan;
-            // max2 stays "-1" only when CARI_HESAP_KARTLARI has no rows, and then the tile keeps
-            // its designer text.
-            if (max2 != "-1")
+            // maxCariId stays "-1" only when CARI_HESAP_KARTLARI has no rows, and then the tile
+            // keeps its designer text.
+            if (maxCariId != "-1")
             {
                 // This sum has no date filter, so even in daily mode the tile shows the account's
                 // total over all dates.
                 cmd = new FbCommand("SELECT SUM (BORC) FROM CARI_HESAP_ISLEM WHERE CARI_ID=@id", baglanti);
-                cmd.Parameters.AddWithValue("@id", max2);
-                m = cmd.ExecuteScalar();
-                btnalisverisyapan.Text = "<h4>" + str_max + "</h4>" + m.ToString() + " Tl";
+                cmd.Parameters.AddWithValue("@id", maxCariId);
+                Object toplamBorc = cmd.ExecuteScalar();
+                btnalisverisyapan.Text = "<h4>" + maxUnvan + "</h4>" + toplamBorc.ToString() + " Tl";
             }
-            double max_sut_sayisi = -1;
+            double enBuyukDeger = -1;
             cmd = new FbCommand("SELECT STOK_ID,URUN_ADI FROM STOK_KARTLARI", baglanti);
             dr = cmd.ExecuteReader();
             while (dr.Read())
             {
                 double urunsayisi = 0;
                 String urunadi = "";
-                String d = String.Format("{0:yyyy-MM-dd}", dateTimePicker1.Value);
                 // Neither quantity query below takes the date, so this tile ranks products over
                 // all dates in both modes.
                 String sql = "SELECT SUM(MIKTAR) as aa FROM PERAKENDE_SATIS_FISLERI_DETAY WHERE STOK_ID=@id";
@@ -88,7 +86,6 @@ namespace belvoNia
 
                     }
                 }
-                d = String.Format("{0:yyyy-MM-dd}", dateTimePicker1.Value);
                 sql = "SELECT SUM(MIKTAR) as aa FROM FATURA_DETAY WHERE STOK_ID=@id";
 
                 dr2.Close();
@@ -111,19 +108,19 @@ namespace belvoNia
 
                 // Starting at -1 means the first product read always sets the tile, even with zero
                 // sales.
-                if (urunsayisi > max_sut_sayisi)
+                if (urunsayisi > enBuyukDeger)
                 {
-                    max_sut_sayisi = urunsayisi;
+                    enBuyukDeger = urunsayisi;
                     urunadi = dr["URUN_ADI"].ToString();
-                    btnsatilanurun.Text = "<h4>" + urunadi + "</h4>" + max_sut_sayisi.ToString() + " Adet";
+                    btnsatilanurun.Text = "<h4>" + urunadi + "</h4>" + enBuyukDeger.ToString() + " Adet";
                 }
             }
             dr.Close();
 
 
 
-            max_sut_sayisi = -1;
-            str_max = "";
+            enBuyukDeger = -1;
+            maxUnvan = "";
             // Account 0 is left out of the debtor and creditor rankings and of the totals below.
             cmd = new FbCommand("SELECT CARI_ID,UNVAN FROM CARI_HESAP_KARTLARI where CARI_ID<>0", baglanti);
             dr = cmd.ExecuteReader();
@@ -166,12 +163,12 @@ namespace belvoNia
                 dr2.Close();
                 // With a start of -1, an account at 0 or -1 can still win when no account owes
                 // more, so the tile is set whenever any account row exists.
-                if (hesapsayisi > max_sut_sayisi)
+                if (hesapsayisi > enBuyukDeger)
                 {
-                    max_sut_sayisi = hesapsayisi;
+                    enBuyukDeger = hesapsayisi;
 
-                    str_max = dr["UNVAN"].ToString();
-                    btnmaxborclu.Text = "<h4>" + str_max + "</h4>" + max_sut_sayisi.ToString() + "  TL";
+                    maxUnvan = dr["UNVAN"].ToString();
+                    btnmaxborclu.Text = "<h4>" + maxUnvan + "</h4>" + enBuyukDeger.ToString() + "  TL";
 
 
                 }
@@ -181,8 +178,8 @@ namespace belvoNia
 
 
 
-            max_sut_sayisi = -1;
-            str_max = "";
+            enBuyukDeger = -1;
+            maxUnvan = "";
             cmd = new FbCommand("SELECT CARI_ID,UNVAN FROM CARI_HESAP_KARTLARI where CARI_ID<>0", baglanti);
             dr = cmd.ExecuteReader();
             while (dr.Read())
@@ -221,12 +218,12 @@ namespace belvoNia
                     }
                 }
                 dr2.Close();
-                if (hesapsayisi > max_sut_sayisi)
+                if (hesapsayisi > enBuyukDeger)
                 {
-                    max_sut_sayisi = hesapsayisi;
+                    enBuyukDeger = hesapsayisi;
 
-                    str_max = dr["UNVAN"].ToString();
-                    btnmaxalacakli.Text = "<h4>" + str_max + "</h4>" + max_sut_sayisi.ToString() + "  TL";
+                    maxUnvan = dr["UNVAN"].ToString();
+                    btnmaxalacakli.Text = "<h4>" + maxUnvan + "</h4>" + enBuyukDeger.ToString() + "  TL";
 
 
                 }
@@ -240,7 +237,7 @@ namespace belvoNia
 
             // Starting at 0 means the stock entry tile changes only when some product has a
             // positive entry quantity; otherwise it keeps its previous text.
-            max_sut_sayisi = 0;
+            enBuyukDeger = 0;
             cmd = new FbCommand("SELECT STOK_ID,URUN_ADI FROM STOK_KARTLARI", baglanti);
             dr = cmd.ExecuteReader();
             while (dr.Read())
@@ -273,11 +270,11 @@ namespace belvoNia
                 dr2.Close();
 
 
-                if (urunsayisi > max_sut_sayisi)
+                if (urunsayisi > enBuyukDeger)
                 {
-                    max_sut_sayisi = urunsayisi;
+                    enBuyukDeger = urunsayisi;
                     urunadi = dr["URUN_ADI"].ToString();
-                    btnstokgiris.Text = "<h4>" + urunadi + "</h4>" + max_sut_sayisi.ToString() + " Adet";
+                    btnstokgiris.Text = "<h4>" + urunadi + "</h4>" + enBuyukDeger.ToString() + " Adet";
                 }
             }
             dr.Close();
@@ -285,7 +282,7 @@ namespace belvoNia
 
 
 
-            max_sut_sayisi = 0;
+            enBuyukDeger = 0;
             cmd = new FbCommand("SELECT STOK_ID,URUN_ADI FROM STOK_KARTLARI", baglanti);
             dr = cmd.ExecuteReader();
             while (dr.Read())
@@ -316,11 +313,11 @@ namespace belvoNia
                 dr2.Close();
 
 
-                if (urunsayisi > max_sut_sayisi)
+                if (urunsayisi > enBuyukDeger)
                 {
-                    max_sut_sayisi = urunsayisi;
+                    enBuyukDeger = urunsayisi;
                     urunadi = dr["URUN_ADI"].ToString();
-                    btnstokcikis.Text = "<h4>" + urunadi + "</h4>" + max_sut_sayisi.ToString() + " Adet";
+                    btnstokcikis.Text = "<h4>" + urunadi + "</h4>" + enBuyukDeger.ToString() + " Adet";
                 }
             }
             dr.Close();
@@ -382,24 +379,16 @@ namespace belvoNia
                 int y = dateTimePicker1.Value.Year;
                 for (int i = 0; i < 12; i++)
                 {
-                    int a = i;
-
-
-                    DateTime ddd = new DateTime(y, a + 1, 1);
-                    int aaa = DateTime.DaysInMonth(y, a + 1);
-                    for (int j = 1; j <= aaa; j++)
+                    DateTime gun = new DateTime(y, i + 1, 1);
+                    int gunSayisi = DateTime.DaysInMonth(y, i + 1);
+                    for (int j = 1; j <= gunSayisi; j++)
                     {
                         toplam_tutar = 0;
-                        d1 = String.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(ddd));
-                        DateTime gun = new DateTime(y, a + 1, 1);
-                        gun = ddd;
-                        String d = String.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(gun.AddDays(1)));
-                        gun = gun.AddDays(1);
-                        d = String.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(gun));
+                        d1 = String.Format("{0:yyyy-MM-dd}", gun);
                         // Days after the picked date are not charted, so for a picked date of 15
                         // March the chart gets 31 + 28 or 29 + 15 points, one per day from 1
                         // January.
-                        if (ddd > dateTimePicker1.Value)
+                        if (gun > dateTimePicker1.Value)
                             break;
                         toplam_tutar = 0;
                         // Each point is that day's summed BORC minus summed ALACAK over all
@@ -433,9 +422,9 @@ namespace belvoNia
                         // ayarla, so every call rebuilds it from empty.
                         microChart1.DataPoints.Add(toplam_tutar);
                         dr4.Close();
-                        if (dateTimePicker1.Value < ddd)
+                        if (dateTimePicker1.Value < gun)
                             break;
-                        ddd = ddd.AddDays(1);
+                        gun = gun.AddDays(1);
                     }
 
 
@@ -453,10 +442,10 @@ namespace belvoNia
             cmd = new FbCommand(sql2, baglanti);
             if (yillik == false)
                 cmd.Parameters.AddWithValue("@d", dt);
-            Object sayi2 = cmd.ExecuteScalar();
+            Object satisToplami = cmd.ExecuteScalar();
             // With no matching rows SUM returns DBNull, whose text is empty, so the label shows
             // only " TL'dir".
-            labelX2.Text = "Toplam Satış Tutarı:\n" + sayi2.ToString() + " TL'dir";
+            labelX2.Text = "Toplam Satış Tutarı:\n" + satisToplami.ToString() + " TL'dir";
 
         
 
@@ -467,10 +456,10 @@ namespace belvoNia
             cmd = new FbCommand(sql2, baglanti);
             if (yillik == false)
                 cmd.Parameters.AddWithValue("@d", dt);
-            Object sayi3 = cmd.ExecuteScalar();
+            Object alacakToplami = cmd.ExecuteScalar();
             // labelX3 shows the ALACAK sum and labelX5 the BORC sum; the net figure below is BORC
             // minus ALACAK.
-            labelX3.Text = "Toplam Borç:\n" + sayi3.ToString() + " TL'dir";
+            labelX3.Text = "Toplam Borç:\n" + alacakToplami.ToString() + " TL'dir";
 
 
             dt = String.Format("{0:yyyy-MM-dd}", dateTimePicker1.Value);
@@ -480,13 +469,13 @@ namespace belvoNia
             cmd = new FbCommand(sql2, baglanti);
             if (yillik == false)
                 cmd.Parameters.AddWithValue("@d", dt);
-            Object sayi4 = cmd.ExecuteScalar();
-            labelX5.Text = "Toplam Alacak:\n" + sayi4.ToString() + " TL'dir";
+            Object borcToplami = cmd.ExecuteScalar();
+            labelX5.Text = "Toplam Alacak:\n" + borcToplami.ToString() + " TL'dir";
             try{
            
-            labelX4.Text = "Net Kazanç:\n" + (Convert.ToDouble(sayi4) - Convert.ToDouble(sayi3)).ToString() + " TL'dir";
+            labelX4.Text = "Net Kazanç:\n" + (Convert.ToDouble(borcToplami) - Convert.ToDouble(alacakToplami)).ToString() + " TL'dir";
             }catch(Exception exp){
-                labelX4.Text = "Net Kazanç:\n" + (Convert.ToDouble(0) - Convert.ToDouble(0)).ToString() + " TL'dir";
+                labelX4.Text = "Net Kazanç:\n0 TL'dir";
             }
         }
         public void dosyadanOkuyazici()
@@ -506,10 +495,10 @@ namespace belvoNia
             String Satir;
 
             Satir = DosyaOku.ReadLine();
-            metn = "";
+            metin = "";
             while (Satir != null)
             {
-                metn += Satir;
+                metin += Satir;
                 Satir = DosyaOku.ReadLine();
             }
 
@@ -519,9 +508,9 @@ namespace belvoNia
             int durum = 0;
             // Every '*' raises durum and later characters are skipped, so a file with no '*' uses
             // its whole text as the database part.
-            for (int i = 0; i < metn.Length; i++)
+            for (int i = 0; i < metin.Length; i++)
             {
-                if (metn[i].ToString() == "*")
+                if (metin[i].ToString() == "*")
                 {
                     durum += 1;
                 }
@@ -530,7 +519,7 @@ namespace belvoNia
                 {
                     if (durum == 0)
                     {
-                        ConnectionString += metn[i].ToString();
+                        ConnectionString += metin[i].ToString();
                     }
                 }
     
