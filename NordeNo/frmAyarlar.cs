@@ -110,15 +110,15 @@ namespace NordeNo
         {
             try
             {
-                int node0 = Convert.ToInt32(treeAyarlar.SelectedNode.Name.Substring(4, 2));
-                this.perakendeSatis.SelectedTabPageIndex = node0;
-                foreach (Object item in this.perakendeSatis.TabPages[node0].Controls)
+                int sayfaNo = Convert.ToInt32(treeAyarlar.SelectedNode.Name.Substring(4, 2));
+                this.perakendeSatis.SelectedTabPageIndex = sayfaNo;
+                foreach (Object item in this.perakendeSatis.TabPages[sayfaNo].Controls)
                 {
                     try
                     {
-                        DevExpress.XtraTab.XtraTabControl config = (DevExpress.XtraTab.XtraTabControl)item;
-                        int nodeValue = Convert.ToInt32(treeAyarlar.SelectedNode.Name.Substring(6, 2));
-                        config.SelectedTabPageIndex = nodeValue;
+                        DevExpress.XtraTab.XtraTabControl altSekmeler = (DevExpress.XtraTab.XtraTabControl)item;
+                        int altSayfaNo = Convert.ToInt32(treeAyarlar.SelectedNode.Name.Substring(6, 2));
+                        altSekmeler.SelectedTabPageIndex = altSayfaNo;
                         break;
                     }
                     catch (Exception)
@@ -135,8 +135,8 @@ namespace NordeNo
 
         private void btnVeritabaniAyarlari_Click(object sender, EventArgs e)
         {
-            frmSistemAyarlari f3 = new frmSistemAyarlari();
-            f3.ShowDialog();
+            frmSistemAyarlari sistemAyarlari = new frmSistemAyarlari();
+            sistemAyarlari.ShowDialog();
         }
 
         private void btnPSLUBKaydet_Click(object sender, EventArgs e)
@@ -287,16 +287,16 @@ namespace NordeNo
                 rapor.RegisterData(gecici_tablo, "urunler");
 
 
-                System.Data.DataTable cariSec = new System.Data.DataTable();
-                cariSec.Clear();
-                cariSec.Columns.Add("CARI_ADI", typeof(string));
-                cariSec.Columns.Add("borc", typeof(string));
-                cariSec.Columns.Add("alacak", typeof(string));
-                cariSec.Columns.Add("odeme_turu", typeof(string));
-                cariSec.Columns.Add("kdvtutari", typeof(string));
-                cariSec.Columns.Add("iskontotutar", typeof(string));
+                System.Data.DataTable satisbilgileri = new System.Data.DataTable();
+                satisbilgileri.Clear();
+                satisbilgileri.Columns.Add("CARI_ADI", typeof(string));
+                satisbilgileri.Columns.Add("borc", typeof(string));
+                satisbilgileri.Columns.Add("alacak", typeof(string));
+                satisbilgileri.Columns.Add("odeme_turu", typeof(string));
+                satisbilgileri.Columns.Add("kdvtutari", typeof(string));
+                satisbilgileri.Columns.Add("iskontotutar", typeof(string));
                 mus.borc_alacak();
-                rapor.RegisterData(cariSec, "satisbilgileri");
+                rapor.RegisterData(satisbilgileri, "satisbilgileri");
 
 
                 System.Data.DataTable tablo = new System.Data.DataTable();

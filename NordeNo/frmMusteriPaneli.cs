@@ -70,7 +70,7 @@ namespace NordeNo
                     psatis.urunler.Add(urun);
                     psatis.kdvtutar += urun.kdv_tutar;
                     psatis.geneltoplam += urun.toplam;
-                    psatis.aratoplam += (double)(urun.birimfiyati * urun.miktar);
+                    psatis.aratoplam += (urun.birimfiyati * urun.miktar);
                 }
                 else
                 {

@@ -172,19 +172,19 @@ namespace NordeNo
         private void frmOdeme_Load(object sender, EventArgs e)
         {
             // One left-docked button per account in group '11', each a fifth of the panel wide.
-            FirebirdSql.Data.FirebirdClient.FbCommand sgrl = new FirebirdSql.Data.FirebirdClient.FbCommand("Select CARI_ID,UNVAN From CARI_HESAP_KARTLARI WHERE CARI_GRUP='11'", frmAnasayfa.sistem.sql.baglanti);
-            var reader = sgrl.ExecuteReader();
+            FirebirdSql.Data.FirebirdClient.FbCommand komut = new FirebirdSql.Data.FirebirdClient.FbCommand("Select CARI_ID,UNVAN From CARI_HESAP_KARTLARI WHERE CARI_GRUP='11'", frmAnasayfa.sistem.sql.baglanti);
+            var reader = komut.ExecuteReader();
             while(reader.Read())
             {
                 try
                 {
-                    DevExpress.XtraEditors.SimpleButton ds = new DevExpress.XtraEditors.SimpleButton();
-                    ds.Name = reader["CARI_ID"].ToString();
-                    ds.Text = reader["UNVAN"].ToString();
-                    ds.Dock = System.Windows.Forms.DockStyle.Left;
-                    ds.Width = panel1.Width / 5;
-                    ds.Click += btnKrediKartiHesap;
-                    panel1.Controls.Add(ds);
+                    DevExpress.XtraEditors.SimpleButton buton = new DevExpress.XtraEditors.SimpleButton();
+                    buton.Name = reader["CARI_ID"].ToString();
+                    buton.Text = reader["UNVAN"].ToString();
+                    buton.Dock = System.Windows.Forms.DockStyle.Left;
+                    buton.Width = panel1.Width / 5;
+                    buton.Click += btnKrediKartiHesap;
+                    panel1.Controls.Add(buton);
                 }
                 catch (Exception)
                 {
@@ -192,7 +192,7 @@ namespace NordeNo
                 }
             }
             reader.Close();
-            sgrl.Dispose();
+            komut.Dispose();
             // Static, so it must be cleared for each new payment screen.
             pustu = "";
             // The caller must set PERAKENDE_SATIS before showing the form.
