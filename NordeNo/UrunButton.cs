@@ -16,16 +16,16 @@ namespace NordeNo
             get { return base.Image; }
             set
             {
-                Image imz = null;
+                Image resim = null;
                 if (value != null)
                 {
-                    imz = new Bitmap(base.Width - 3, base.Height - 3);
-                    using (Graphics g = Graphics.FromImage(imz))
+                    resim = new Bitmap(base.Width - 3, base.Height - 3);
+                    using (Graphics g = Graphics.FromImage(resim))
                     {
                         g.DrawImage(value, 3, 60, base.Width - 9, base.Height / 2 - 6);
                     }
                 }
-                base.Image = imz;
+                base.Image = resim;
                
             }
         }

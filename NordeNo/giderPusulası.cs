@@ -6,8 +6,8 @@ namespace NordeNo
     {
         private string faturaNo;
         private string cariId;
-        private DateTime tarih1;
-        private Double araToplam1;
+        private DateTime _tarih;
+        private Double _araToplam;
 
         public string FaturaNo
         {
@@ -23,20 +23,20 @@ namespace NordeNo
 
         public DateTime tarih
         {
-            get { return tarih1; }
-            set { tarih1 = value; }
+            get { return _tarih; }
+            set { _tarih = value; }
         }
 
         public Double araToplam
         {
             get
             {
-                return araToplam1;
+                return _araToplam;
             }
 
             set
             {
-                araToplam1 = value;
+                _araToplam = value;
             }
         }
     }
