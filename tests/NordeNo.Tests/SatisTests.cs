@@ -93,7 +93,7 @@ namespace NordeNo.Tests
         static void Bekle(int ms) { var s = DateTime.Now.AddMilliseconds(ms); while (DateTime.Now < s) { Application.DoEvents(); Thread.Sleep(20); } }
 
         [Fact]
-        public void Job02_OpeningBuildsCategoriesAndProductsAndAsksForACustomer()
+        public void OpeningBuildsCategoriesAndProductsAndAsksForACustomer()
         {
             Ayar("perakendemusterisi", ""); Ayar("PSBarkodOtomatikTamamla", true);
             Ui.WhenShown<frmMusteriSeci>(d =>
@@ -115,7 +115,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job03_AddsByBarcodeNameLabelAndQuantity()
+        public void AddsByBarcodeNameLabelAndQuantity()
         {
             var f = Ac();
             Barkod(f, "8690000000011");                       // Su 0,5 L, 5 TL
@@ -138,7 +138,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job04_ProductButtonAddsItsProduct()
+        public void ProductButtonAddsItsProduct()
         {
             var f = Ac();
             Ui.Get<PanelControl>(f, "pnlKategoriler").Controls.OfType<Button>().First(b => b.Text == "Fırın").PerformClick();
@@ -159,7 +159,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job05_PlusCustomerCodePicksTheCustomer()
+        public void PlusCustomerCodePicksTheCustomer()
         {
             var f = Ac();
             Barkod(f, "+T931");
@@ -170,7 +170,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job06_EditingALineRecomputesItWithVatAndThreeDiscounts()
+        public void EditingALineRecomputesItWithVatAndThreeDiscounts()
         {
             Ayar("PSfiyatDegistir", "K");
             var f = Ac();
@@ -187,7 +187,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job07_SaleDiscountWithinZeroToHundred()
+        public void SaleDiscountWithinZeroToHundred()
         {
             var f = Ac();
             Barkod(f, "ayran");
@@ -210,7 +210,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job08_RemoveLineAndClearForm()
+        public void RemoveLineAndClearForm()
         {
             var f = Ac();
             Barkod(f, "ayran");
@@ -226,7 +226,7 @@ namespace NordeNo.Tests
 
         /// <summary>A cash sale with change to customer 931: the slip, its details, the stock and the account rows.</summary>
         [Fact]
-        public void Job09_FinishSalePaysCashWithChangeAndWritesTheSale()
+        public void FinishSalePaysCashWithChangeAndWritesTheSale()
         {
             var f = Ac();
             Barkod(f, "+T931");
@@ -356,7 +356,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job10_PartialPaymentCreditSaleAndCashCloseFromTheRibbon()
+        public void PartialPaymentCreditSaleAndCashCloseFromTheRibbon()
         {
             var f = Ac();
             long baglantilar = Baglantilar();
@@ -403,7 +403,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job11_ReturnWritesTheExpenseVoucherAndStockEntry()
+        public void ReturnWritesTheExpenseVoucherAndStockEntry()
         {
             var f = Ac();
             Barkod(f, "+T931");
@@ -423,7 +423,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job12_HoldSaleOpensAWindowAndTheListShowsHiddenOnes()
+        public void HoldSaleOpensAWindowAndTheListShowsHiddenOnes()
         {
             var f = Ac();
             Barkod(f, "+T931");
@@ -455,7 +455,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job13_CustomerDialogSetsTheCustomerAndBalance()
+        public void CustomerDialogSetsTheCustomerAndBalance()
         {
             Ui.Exec("INSERT INTO CARI_HESAP_ISLEM (ISLEM_ID,CARI_ID,ISLEM_TURU,BORC,ALACAK) VALUES (93101,931,'Test',40,0)");
             var f = Ac();
@@ -471,7 +471,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job14_CustomerDisplayMirrorsLinesTotalAndChange()
+        public void CustomerDisplayMirrorsLinesTotalAndChange()
         {
             Ayar("PSMusteriParaUstu", 3);
             var f = Ac();
@@ -496,7 +496,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job15_SalesClerkLogsInThroughTheLogInDialog()
+        public void SalesClerkLogsInThroughTheLogInDialog()
         {
             var f = Ac();
             frmAnasayfa.sistem.kullanici.login = false;
@@ -511,7 +511,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job16_PriceCheckReceiptAndCollectionShowTheDemoMessage()
+        public void PriceCheckReceiptAndCollectionShowTheDemoMessage()
         {
             var f = Ac();
             Ui.Click(f, "btnFiyatGor");
@@ -522,7 +522,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job17_SmsIsSentAndTheSaleFinished()
+        public void SmsIsSentAndTheSaleFinished()
         {
             Ayar("smsBayiKodu", "B1"); Ayar("smsAdresi", "http://127.0.0.1:9/possms.php");
             var f = Ac();
@@ -533,7 +533,7 @@ namespace NordeNo.Tests
         }
 
         [Fact]
-        public void Job18_GridLayoutAndSkinAreSavedOnCloseAndRestored()
+        public void GridLayoutAndSkinAreSavedOnCloseAndRestored()
         {
             Ayar("Tema", posXAyarlar.Default.Tema);
             var f = Ac();
