@@ -400,7 +400,6 @@ namespace NordeNo
             foreach (var item in bindingSource1)
             {
                 PerakendeSatisDetay psd = item as PerakendeSatisDetay;
-                var id = psd.stokid;
                 // A row with stokid 0 has no product. It is removed, and the whole calculation
                 // restarts on the shortened list. This call then returns, because the list has just
                 // changed under the running foreach, and the recursive call already finished the
