@@ -208,13 +208,16 @@ namespace NordeNo
         /// </summary>
         void ReadXml()
         {
-            XmlTextReader xmlReader = new XmlTextReader(FilePath);
-            // A file that holds a DTD makes Read throw. That lands in the catch below, and the
-            // rows added before it stay in bindingSource1.
-            xmlReader.DtdProcessing = DtdProcessing.Prohibit;
-            xmlReader.XmlResolver = null;
+            XmlTextReader xmlReader = null;
             try
             {
+                // The file is read whole first, so the reader does not hold it open while hesapla
+                // writes it again at each row. A missing file lands in the catch below.
+                xmlReader = new XmlTextReader(new MemoryStream(File.ReadAllBytes(FilePath)));
+                // A file that holds a DTD makes Read throw. That lands in the catch below, and the
+                // rows added before it stay in bindingSource1.
+                xmlReader.DtdProcessing = DtdProcessing.Prohibit;
+                xmlReader.XmlResolver = null;
                 PerakendeSatisDetay psd = new PerakendeSatisDetay();
                 while (xmlReader.Read())
                 {
@@ -280,7 +283,7 @@ namespace NordeNo
             }
             finally
             {
-                xmlReader.Close();
+                if (xmlReader != null) xmlReader.Close();
             }
         }
         /// <summary>

@@ -552,15 +552,19 @@ namespace NordeNo.Tests
         {
             var f = Ac();
             Barkod(f, "+T931");
+            Barkod(f, "8690000000011");
             Barkod(f, "ayran");
             Barkod(f, "ayran");
             f.Close();
             main.Close();
             main = null;
             var g = Ac_KeepSaved();
-            Assert.Equal("Ayran", Satir(g).Single().urunadi);
-            Assert.Equal(2, Satir(g).Single().miktar);
-            Assert.Equal(20, g.psatis.geneltoplam, 6);
+            Assert.Equal(new[] { "Su 0,5 L", "Ayran" }, Satir(g).Select(s => s.urunadi));
+            Assert.Equal(new[] { 1d, 2 }, Satir(g).Select(s => s.miktar));
+            Assert.Equal(25, g.psatis.geneltoplam, 6);
+            // Each restored row recomputes and saves the sale, with the file not held by the restore.
+            Assert.DoesNotContain(mesajlar, m => m.StartsWith("Satış dosyaya yazılamadı"));
+            Assert.Contains("<urunadi>Su 0,5 L</urunadi>", File.ReadAllText(Form1.FilePath));
         }
 
         Form1 Ac_KeepSaved()
